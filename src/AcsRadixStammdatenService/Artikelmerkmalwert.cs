@@ -1,0 +1,164 @@
+namespace PocketGarbenixPDA.AcsRadixStammdatenService {
+    using System.Xml.Serialization;
+    using System;
+    
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/ACS.Radix.Interface")]
+    public class Artikelmerkmalwert {
+        
+        private string artmerkidField;
+        
+        private string artmerkwertidField;
+        
+        private string bezeichnungDEField;
+        
+        private string bezeichnungENField;
+        
+        private string bezeichnungITField;
+        
+        private string firmaidField;
+        
+        private int folgeField;
+        
+        private bool folgeFieldSpecified;
+        
+        private System.DateTime gesperrtField;
+        
+        private bool gesperrtFieldSpecified;
+        
+        private int inaktivField;
+        
+        private bool inaktivFieldSpecified;
+        
+        private string kodeField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Artmerkid {
+            get {
+                return this.artmerkidField;
+            }
+            set {
+                this.artmerkidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Artmerkwertid {
+            get {
+                return this.artmerkwertidField;
+            }
+            set {
+                this.artmerkwertidField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BezeichnungDE {
+            get {
+                return this.bezeichnungDEField;
+            }
+            set {
+                this.bezeichnungDEField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BezeichnungEN {
+            get {
+                return this.bezeichnungENField;
+            }
+            set {
+                this.bezeichnungENField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string BezeichnungIT {
+            get {
+                return this.bezeichnungITField;
+            }
+            set {
+                this.bezeichnungITField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Firmaid {
+            get {
+                return this.firmaidField;
+            }
+            set {
+                this.firmaidField = value;
+            }
+        }
+        
+        public int Folge {
+            get {
+                return this.folgeField;
+            }
+            set {
+                this.folgeField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool FolgeSpecified {
+            get {
+                return this.folgeFieldSpecified;
+            }
+            set {
+                this.folgeFieldSpecified = value;
+            }
+        }
+        
+        public System.DateTime Gesperrt {
+            get {
+                return this.gesperrtField;
+            }
+            set {
+                this.gesperrtField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool GesperrtSpecified {
+            get {
+                return this.gesperrtFieldSpecified;
+            }
+            set {
+                this.gesperrtFieldSpecified = value;
+            }
+        }
+        
+        public int Inaktiv {
+            get {
+                return this.inaktivField;
+            }
+            set {
+                this.inaktivField = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
+        public bool InaktivSpecified {
+            get {
+                return this.inaktivFieldSpecified;
+            }
+            set {
+                this.inaktivFieldSpecified = value;
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string Kode {
+            get {
+                return this.kodeField;
+            }
+            set {
+                this.kodeField = value;
+            }
+        }
+    }
+}
