@@ -633,7 +633,7 @@ namespace PocketGarbenixPDA
         UserID = oUserContext.UserID
       };
       Cursor.Current = Cursors.WaitCursor;
-      PocketGarbenixPDA.AcsRadixLagerService.ServiceResult serviceResult = PocketGarbenixTechnik.oLagerService.CreateLagerbuchung(oArtikel.Artid, (PocketGarbenixPDA.AcsRadixLagerService.Auftrag) null, oSeriennummer == null ? (string) null : oSeriennummer.Snid, inMenge, true, inDepotID, inStellplatzID, inDepotID_Ziel, inStellplatzID_Ziel, inLagerschabloneID, inKostenebeneID, "", inCheckVerfuegbarkeit.HasValue ? inCheckVerfuegbarkeit.Value : PocketGarbenixPDA.AcsRadixLagerService.KontrolleVerfuegbarkeit.Automatisch, inCheckVerfuegbarkeit.HasValue, oUserContext1, out outLagerbewegung);
+      PocketGarbenixPDA.AcsRadixLagerService.ServiceResult serviceResult = PocketGarbenixTechnik.oLagerService.CreateLagerbuchung(oArtikel.Artid, (string) null, oSeriennummer == null ? (string) null : oSeriennummer.Snid, inMenge, true, inDepotID, inStellplatzID, inDepotID_Ziel, inStellplatzID_Ziel, inLagerschabloneID, inKostenebeneID, "", inCheckVerfuegbarkeit.HasValue ? inCheckVerfuegbarkeit.Value : PocketGarbenixPDA.AcsRadixLagerService.KontrolleVerfuegbarkeit.Automatisch, inCheckVerfuegbarkeit.HasValue, oUserContext1, out outLagerbewegung);
       Cursor.Current = Cursors.Default;
       if (serviceResult.ResultOK)
         return true;

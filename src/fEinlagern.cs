@@ -6,7 +6,7 @@ using System;
 using PocketGarbenixPDA;
 using PocketGarbenixPDA.Info;
 using System.Drawing;
-using PocketGarbenixPDA.RalnonoRadixLagerService;
+using PocketGarbenixPDA.AcsRadixLagerService;
 
 namespace PocketGarbenixPDA
 {
@@ -22,9 +22,9 @@ namespace PocketGarbenixPDA
            
         }
 
-        RalnonoRadixStammdatenService.Artikel oArtikel;
+        AcsRadixStammdatenService.Artikel oArtikel;
         Stellplatz oStellplatz = null;
-        RalnonoRadixStammdatenService.Seriennummer oSeriennummer = null;
+        AcsRadixStammdatenService.Seriennummer oSeriennummer = null;
         Lagerbewegung oLagerbewegung = null;
         Stellplatzsumme[] liStellplatzsummen = null;
 

@@ -4,6 +4,9 @@ using System.Linq;
 using System.Windows.Forms;
 using PocketGarbenixPDA.AcsRadixLagerService;
 using PocketGarbenixPDA.AcsRadixStammdatenService;
+using Artikel = PocketGarbenixPDA.AcsRadixStammdatenService.Artikel;
+using Seriennummer = PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer;
+using ServiceResult = PocketGarbenixPDA.AcsRadixLagerService.ServiceResult;
 
 namespace PocketGarbenixPDA
 {
@@ -225,7 +228,7 @@ namespace PocketGarbenixPDA
                 Artikel oArtikelTemp = null;
 
                 Cursor.Current = Cursors.WaitCursor;
-                ServiceResult oResult = PocketGarbenixTechnik.oStammdatenService.GetArtikelDetailData(oStellplatzsummeAktuell.Artikel.Artid,out oArtikelTemp);
+                AcsRadixStammdatenService.ServiceResult oResult = PocketGarbenixTechnik.oStammdatenService.GetArtikelDetailData(oStellplatzsummeAktuell.Artikel.Artid,out oArtikelTemp);
                 Cursor.Current = Cursors.Default;
               
                 if (oResult.ResultOK)

@@ -1,17 +1,17 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
-using PocketGarbenixPDA.RalnonoRadixInventurService;
-using PocketGarbenixPDA.RalnonoRadixStammdatenService;
-using PocketGarbenixPDA.RalnonoRadixLagerService;
+using PocketGarbenixPDA.AcsRadixInventurService;
+using PocketGarbenixPDA.AcsRadixStammdatenService;
+using PocketGarbenixPDA.AcsRadixLagerService;
 
 namespace PocketGarbenixPDA
 {
     public partial class fInventar : Form
     {
-        private PocketGarbenixPDA.RalnonoRadixInventurService.IvLagerinventar oLagerinventar;
-        private PocketGarbenixPDA.RalnonoRadixStammdatenService.Artikel oArtikel;
-        private PocketGarbenixPDA.RalnonoRadixLagerService.Stellplatz oStellplatz;
+        private PocketGarbenixPDA.AcsRadixInventurService.IvLagerinventar oLagerinventar;
+        private PocketGarbenixPDA.AcsRadixStammdatenService.Artikel oArtikel;
+        private PocketGarbenixPDA.AcsRadixLagerService.Stellplatz oStellplatz;
         private bool bMitStellplatz;
         private bool bOhneSeriennummer;
 
@@ -87,7 +87,7 @@ namespace PocketGarbenixPDA
 
         private void edArtikel_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            PocketGarbenixPDA.RalnonoRadixStammdatenService.Seriennummer osnr = null;
+            PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer osnr = null;
 
             Helper.edArtikel_KeyPress(edArtikel, edSeriennummer, e, laInfo, edSeriennummer,edMenge, true, out oArtikel, out osnr);
 
@@ -171,7 +171,7 @@ namespace PocketGarbenixPDA
             }
 
             string sWarnung = "";
-            PocketGarbenixPDA.RalnonoRadixInventurService.ServiceResult oResult = null;
+            PocketGarbenixPDA.AcsRadixInventurService.ServiceResult oResult = null;
             bool bBuchen = true;
 
             if (!bMitStellplatz && oLagerinventar.Depot != null)

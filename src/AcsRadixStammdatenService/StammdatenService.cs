@@ -7,10 +7,6 @@ namespace PocketGarbenixPDA.AcsRadixStammdatenService {
     using System.ComponentModel;
     
     
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IStammdatenService", Namespace="http://tempuri.org/")]
     public partial class StammdatenService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         public ArrayOfKeyValueOfstringArrayOfKlassifizierungenCXSMAb6iKeyValueOfstringArrayOfKlassifizierungenCXSMAb6i[] EndGetClassificationsFromArtIds(System.IAsyncResult asyncResult) {

@@ -8,11 +8,6 @@ namespace PocketGarbenixPDA.AcsRadixVerkaufService {
     
     
     /// <remarks/>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IVerkauf", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(VKDokbase))]
     public partial class Verkauf : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         /// <remarks/>

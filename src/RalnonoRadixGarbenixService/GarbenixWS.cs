@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixGarbenixService {
+namespace PocketGarbenixPDA.AcsRadixGarbenixService {
     using System;
     using System.ComponentModel;
     using System.Diagnostics;

@@ -13,7 +13,7 @@
  */
 #pragma warning disable 1591
 
-namespace PocketGarbenixPDA.RalnonoRadixLagerService {
+namespace PocketGarbenixPDA.AcsRadixLagerService {
     using System;
     using System.Web.Services;
     using System.Diagnostics;

@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixLagerService {
+namespace PocketGarbenixPDA.AcsRadixLagerService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/RALNONO.Radix.Interface")]

@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixShopService {
+namespace PocketGarbenixPDA.AcsRadixShopService {
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://schemas.datacontract.org/2004/07/RALNONO.Radix.Interface")]
@@ -77,7 +77,7 @@ namespace PocketGarbenixPDA.RalnonoRadixShopService {
         private bool stplsumeingangsdatumFirstFieldSpecified;
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PocketGarbenixPDA.RalnonoRadixShopService.Artikel Artikel {
+        public PocketGarbenixPDA.AcsRadixShopService.Artikel Artikel {
             get {
                 return this.artikelField;
             }
@@ -147,7 +147,7 @@ namespace PocketGarbenixPDA.RalnonoRadixShopService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PocketGarbenixPDA.RalnonoRadixShopService.SeriennummerMonitoring Monitoring {
+        public PocketGarbenixPDA.AcsRadixShopService.SeriennummerMonitoring Monitoring {
             get {
                 return this.monitoringField;
             }
@@ -1001,7 +1001,7 @@ namespace PocketGarbenixPDA.RalnonoRadixShopService {
         
         private string grafdefidField;
         
-        private PocketGarbenixPDA.RalnonoRadixShopService.Grafikendefinition grafikendefinitionField;
+        private PocketGarbenixPDA.AcsRadixShopService.Grafikendefinition grafikendefinitionField;
         
         private string grafikidField;
         
@@ -1036,7 +1036,7 @@ namespace PocketGarbenixPDA.RalnonoRadixShopService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PocketGarbenixPDA.RalnonoRadixShopService.Grafikendefinition Grafikendefinition {
+        public PocketGarbenixPDA.AcsRadixShopService.Grafikendefinition Grafikendefinition {
             get {
                 return this.grafikendefinitionField;
             }
@@ -1308,7 +1308,7 @@ namespace PocketGarbenixPDA.RalnonoRadixShopService {
         
         private string grafdefidField;
         
-        private PocketGarbenixPDA.RalnonoRadixShopService.Grafikendefinition grafikendefinitionField;
+        private PocketGarbenixPDA.AcsRadixShopService.Grafikendefinition grafikendefinitionField;
         
         private string grafikidField;
         
@@ -1343,7 +1343,7 @@ namespace PocketGarbenixPDA.RalnonoRadixShopService {
         }
         
         [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
-        public PocketGarbenixPDA.RalnonoRadixShopService.Grafikendefinition Grafikendefinition {
+        public PocketGarbenixPDA.AcsRadixShopService.Grafikendefinition Grafikendefinition {
             get {
                 return this.grafikendefinitionField;
             }

@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixShopService {
+namespace PocketGarbenixPDA.AcsRadixShopService {
     using System.Xml.Serialization;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.ComponentModel.DesignerCategoryAttribute("code")]

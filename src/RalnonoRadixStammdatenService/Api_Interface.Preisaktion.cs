@@ -1,6 +1,6 @@
 using System.Xml.Serialization;
 
-namespace PocketGarbenixPDA.RalnonoRadixStammdatenService {
+namespace PocketGarbenixPDA.AcsRadixStammdatenService {
     /// <remarks/>
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
     [System.SerializableAttribute()]

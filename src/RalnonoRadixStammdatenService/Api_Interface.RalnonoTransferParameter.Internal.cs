@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixStammdatenService {
+namespace PocketGarbenixPDA.AcsRadixStammdatenService {
 using System.Xml.Serialization;
 
 /// <remarks/>

@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixStammdatenService {
+namespace PocketGarbenixPDA.AcsRadixStammdatenService {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Xml.Schema;

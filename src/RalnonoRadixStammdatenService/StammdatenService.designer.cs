@@ -1,8 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixStammdatenService {
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="BasicHttpBinding_IStammdatenService", Namespace="http://tempuri.org/")]
-    [System.Xml.Serialization.XmlIncludeAttribute(typeof(object[]))]
+namespace PocketGarbenixPDA.AcsRadixStammdatenService {
     public partial class StammdatenService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public StammdatenService() {
             this.Url = "http://webdev.example/WCF/Radix/StammdatenService.svc";

@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixVerkaufService {
+namespace PocketGarbenixPDA.AcsRadixVerkaufService {
     using System.Web.Services;
     using System.Diagnostics;
     using System.Web.Services.Protocols;

@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixVerkaufService {
+namespace PocketGarbenixPDA.AcsRadixVerkaufService {
     using System.Xml.Serialization;
     using System.Web.Services.Protocols;
     using System.Xml.Schema;

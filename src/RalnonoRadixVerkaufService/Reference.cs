@@ -1,4 +1,4 @@
-namespace PocketGarbenixPDA.RalnonoRadixVerkaufService {
+namespace PocketGarbenixPDA.AcsRadixVerkaufService {
     using System.Xml.Serialization;
 
     [System.Diagnostics.DebuggerStepThroughAttribute()]

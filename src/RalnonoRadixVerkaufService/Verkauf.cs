@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace PocketGarbenixPDA.RalnonoRadixVerkaufService {
+namespace PocketGarbenixPDA.AcsRadixVerkaufService {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

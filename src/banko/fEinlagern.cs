@@ -3,6 +3,9 @@ using System.Windows.Forms;
 using PocketGarbenixPDA.AcsRadixLagerService;
 using System.Linq;
 using PocketGarbenixPDA.AcsRadixStammdatenService;
+using Artikel = PocketGarbenixPDA.AcsRadixStammdatenService.Artikel;
+using Seriennummer = PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer;
+using ServiceResult = PocketGarbenixPDA.AcsRadixLagerService.ServiceResult;
 
 namespace PocketGarbenixPDA.banko
 {
