@@ -161,6 +161,7 @@ namespace PocketGarbenixPDA.AcsRadixBenutzerService {
         /// and is null whenever Errormessage is null. Storing anything other than an Errormessage
         /// into an element of this array throws ArrayTypeMismatchException at run time.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public IErrormessage[] ErrorMessage {
             get {
                 return this.Errormessage;

@@ -146,6 +146,7 @@ namespace PocketGarbenixPDA.AcsRadixLagerService {
         /// Errormessage is null. Storing an object that is not an Errormessage through this view
         /// throws ArrayTypeMismatchException.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public IErrormessage[] ErrorMessage {
             get {
                 return this.Errormessage;

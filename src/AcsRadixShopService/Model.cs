@@ -156,6 +156,7 @@ namespace PocketGarbenixPDA.AcsRadixShopService {
         /// Errormessage[], storing any other IErrormessage implementation into it throws
         /// ArrayTypeMismatchException.
         /// </summary>
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public IErrormessage[] ErrorMessage {
             get {
                 return this.Errormessage;

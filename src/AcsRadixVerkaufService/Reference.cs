@@ -109,6 +109,7 @@ namespace PocketGarbenixPDA.AcsRadixVerkaufService {
             }
         }
         
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public IErrormessage[] ErrorMessage {
             get {
                 return this.Errormessage;

@@ -398,6 +398,7 @@ namespace PocketGarbenixPDA.AcsRadixGarbenixService {
                 this.resultWithWarningFieldSpecified = value;
             }
         }
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public IErrormessage[] ErrorMessage {
             get {
                 return this.Errormessage;

@@ -126,6 +126,7 @@ namespace PocketGarbenixPDA.AcsRadixStammdatenService {
 
 #region Member von IServiceResult
 
+        [System.Xml.Serialization.XmlIgnoreAttribute()]
         public IErrormessage[] ErrorMessage {
             get {
                 return this.Errormessage;
