@@ -45,7 +45,47 @@ namespace RadixServer
 
         protected static bool Gleich(string a, string b)
         {
-            return string.Equals((a ?? "").Trim(), (b ?? "").Trim(), StringComparison.OrdinalIgnoreCase);
+            return RadixData.Gleich(a, b);
+        }
+
+        /// <summary>A serial with its article, for Mapper.</summary>
+        protected object Seriennummer(RadixData.Seriennummer seriennummer)
+        {
+            if (seriennummer == null)
+                return null;
+            return new
+            {
+                seriennummer.Snid,
+                seriennummer.Snseriennummer,
+                seriennummer.Snherstellerseriennummer,
+                Artikel = Data.FindArtikel(seriennummer.Artid)
+            };
+        }
+
+        /// <summary>The place of a stock row; a depot without places stands in for its rows' place.</summary>
+        protected RadixData.Stellplatz Stellplatz(RadixData.Bestand row)
+        {
+            RadixData.Stellplatz stellplatz = Data.FindStellplatz(row.Stplid);
+            if (stellplatz != null)
+                return stellplatz;
+            RadixData.Depot depot = Data.FindDepot(row.Depotid);
+            return new RadixData.Stellplatz { Stplid = "", Stplkode = depot.Depotkode, Depotid = depot.Depotid, DepotKode = depot.Depotkode };
+        }
+
+        /// <summary>A stock row with its place, article and serial, for Mapper (Stellplatzsumme).</summary>
+        protected object Zeile(RadixData.Bestand row)
+        {
+            return new
+            {
+                row.Menge,
+                row.Eingangsdatum,
+                row.LetztesBewegungsDatum,
+                row.LetzterBenutzer,
+                Artdepotid = row.Depotid,
+                Stellplatz = Stellplatz(row),
+                Artikel = Data.FindArtikel(row.Artid),
+                Seriennummer = Seriennummer(Data.FindSeriennummer(row.Snid))
+            };
         }
     }
 }

@@ -34,6 +34,12 @@ namespace RadixServer
             Data = RadixData.Load(dataFile);
             dataFolder = Path.GetDirectoryName(Path.GetFullPath(dataFile));
             Add("BenutzerService.svc", typeof(PocketGarbenixPDA.AcsRadixBenutzerService.BenutzerService), new BenutzerHandler(Data));
+            Add("Inventur.svc", typeof(PocketGarbenixPDA.AcsRadixInventurService.Inventur), new InventurHandler(Data));
+            Add("LagerService.svc", typeof(PocketGarbenixPDA.AcsRadixLagerService.LagerService), new LagerHandler(Data));
+            Add("StammdatenService.svc", typeof(PocketGarbenixPDA.AcsRadixStammdatenService.StammdatenService), new StammdatenHandler(Data));
+            Add("Verkauf.svc", typeof(PocketGarbenixPDA.AcsRadixVerkaufService.Verkauf), new VerkaufHandler(Data));
+            Add("ShopService.svc", typeof(PocketGarbenixPDA.AcsRadixShopService.ShopService), new ShopHandler(Data));
+            Add("GarbenixService.svc", typeof(PocketGarbenixPDA.AcsRadixGarbenixService.GarbenixService), new GarbenixHandler(Data));
             listener.Prefixes.Add(prefix);
         }
 
@@ -127,7 +133,7 @@ namespace RadixServer
                 return i >= 0 ? inValues[i] : null;
             }).ToArray();
             Console.WriteLine(method.Name + " " + string.Join(" ", inParameters.Select((p, i) => new { p, v = inValues[i] })
-                .Where(x => (x.v is string || x.v is decimal || x.v is double || x.v is int) && !x.p.Name.Contains("Pass"))
+                .Where(x => (x.v is string && (string)x.v != "" || x.v is decimal || x.v is double || x.v is int) && !x.p.Name.Contains("Pass"))
                 .Select(x => x.p.Name + "=" + x.v)));
 
             object result;

@@ -1,0 +1,46 @@
+// Stand-in for the ERP's master data service (StammdatenService.svc): articles and serials of its data.
+using System.Linq;
+using PocketGarbenixPDA.AcsRadixStammdatenService;
+
+namespace RadixServer
+{
+    public class StammdatenHandler : Handler
+    {
+        public StammdatenHandler(RadixData data) : base(data)
+        {
+        }
+
+        /// <summary>Finds an article by its code or one of its barcodes.</summary>
+        public ServiceResult GetArtikelFromScan(string inArtikelScan, out Artikel outArtikel)
+        {
+            outArtikel = null;
+            RadixData.Artikel artikel = Data.FindArtikelFromScan(inArtikelScan);
+            if (artikel == null)
+                return Fehler<ServiceResult>("Artikel " + (inArtikelScan ?? "").Trim() + " nicht gefunden.");
+            outArtikel = Mapper.Map<Artikel>(artikel);
+            return Ok<ServiceResult>();
+        }
+
+        public ServiceResult GetArtikelDetailData(string inArtID, out Artikel outArtikel)
+        {
+            outArtikel = null;
+            RadixData.Artikel artikel = Data.FindArtikel(inArtID);
+            if (artikel == null)
+                return Fehler<ServiceResult>("Artikel nicht gefunden.");
+            outArtikel = Mapper.Map<Artikel>(artikel);
+            return Ok<ServiceResult>();
+        }
+
+        /// <summary>Finds a serial by its number, of the given article where one is given.</summary>
+        public ServiceResult GetSeriennummer(string inSeriennummer, string inArtikelID, out Seriennummer seriennummer)
+        {
+            seriennummer = null;
+            RadixData.Seriennummer gefunden = Data.Seriennummern.FirstOrDefault(s => Gleich(s.Snseriennummer, inSeriennummer)
+                && (string.IsNullOrEmpty(inArtikelID) || Gleich(s.Artid, inArtikelID)));
+            if (gefunden == null)
+                return Fehler<ServiceResult>("Seriennummer " + (inSeriennummer ?? "").Trim() + " nicht gefunden.");
+            seriennummer = Mapper.Map<Seriennummer>(Seriennummer(gefunden));
+            return Ok<ServiceResult>();
+        }
+    }
+}
