@@ -28,5 +28,16 @@ namespace RadixServer
             outIsKonsignationsartikel = artikel.Konsignation;
             return Ok<ServiceResult>();
         }
+
+        /// <summary>Finds a place by its code, in the given depot first, else in any depot (the program then switches to that depot).</summary>
+        public ServiceResult GetGRStellplatz(string inStplkode, string inDepotid, out Stellplatz outStellplatz)
+        {
+            outStellplatz = null;
+            RadixData.Stellplatz stellplatz = Data.FindStellplatz(inStplkode, inDepotid) ?? Data.Stellplaetze.Find(s => Gleich(s.Stplkode, inStplkode));
+            if (stellplatz == null)
+                return Fehler<ServiceResult>("Stellplatz " + (inStplkode ?? "").Trim() + " nicht gefunden.");
+            outStellplatz = Mapper.Map<Stellplatz>(stellplatz);
+            return Ok<ServiceResult>();
+        }
     }
 }

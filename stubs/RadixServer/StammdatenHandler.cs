@@ -42,5 +42,22 @@ namespace RadixServer
             seriennummer = Mapper.Map<Seriennummer>(Seriennummer(gefunden));
             return Ok<ServiceResult>();
         }
+
+        /// <summary>Gives the article one more barcode; a barcode another article already answers to is refused.</summary>
+        public ServiceResult SetArtikelBarcode(string inArtikelID, string inBarcode)
+        {
+            RadixData.Artikel artikel = Data.FindArtikel(inArtikelID);
+            if (artikel == null)
+                return Fehler<ServiceResult>("Artikel nicht gefunden.");
+            string barcode = (inBarcode ?? "").Trim();
+            if (barcode == "")
+                return Fehler<ServiceResult>("Barcode fehlt.");
+            RadixData.Artikel vorhanden = Data.FindArtikelFromScan(barcode);
+            if (vorhanden != null && vorhanden != artikel)
+                return Fehler<ServiceResult>("Barcode " + barcode + " gehört schon zu Artikel " + vorhanden.Artkode + ".");
+            if (vorhanden == null)
+                artikel.Barcodes.Add(barcode);
+            return Ok<ServiceResult>();
+        }
     }
 }
