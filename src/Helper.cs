@@ -222,7 +222,7 @@ namespace PocketGarbenixPDA
             Cursor.Current = Cursors.WaitCursor;
             PocketGarbenixTechnik.oStammdatenService.GetArtikelFromScan(oSeriennummer.Artikel.Artkode.Trim(), out oArtikel);
             Cursor.Current = Cursors.Default;
-            if (oArtikel != null && !KonsignationsartikelOK && !Helper.checkKonsignationsartikel(oArtikel.Artid))
+            if (oArtikel != null && !KonsignationsartikelOK && Helper.checkKonsignationsartikel(oArtikel.Artid))
             {
               oArtikel = (PocketGarbenixPDA.AcsRadixStammdatenService.Artikel) null;
               oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;

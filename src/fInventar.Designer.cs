@@ -60,6 +60,7 @@ namespace PocketGarbenixPDA
             this.edMenge.Size = new System.Drawing.Size(551, 26);
             this.edMenge.TabIndex = 4;
             this.edMenge.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edMenge_KeyPress);
+            this.edMenge.GotFocus += new System.EventHandler(this.edMenge_GotFocus);
             // 
             // label5
             // 
@@ -83,6 +84,7 @@ namespace PocketGarbenixPDA
             this.edArtikel.Size = new System.Drawing.Size(551, 23);
             this.edArtikel.TabIndex = 2;
             this.edArtikel.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edArtikel_KeyPress);
+            this.edArtikel.GotFocus += new System.EventHandler(this.edArtikel_GotFocus);
             // 
             // btBeenden
             // 
@@ -102,6 +104,7 @@ namespace PocketGarbenixPDA
             this.edStellplatz.Size = new System.Drawing.Size(551, 23);
             this.edStellplatz.TabIndex = 3;
             this.edStellplatz.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edStellplatz_KeyPress);
+            this.edStellplatz.GotFocus += new System.EventHandler(this.edStellplatz_GotFocus);
             // 
             // edInventarkode
             // 
@@ -111,6 +114,7 @@ namespace PocketGarbenixPDA
             this.edInventarkode.Size = new System.Drawing.Size(551, 23);
             this.edInventarkode.TabIndex = 0;
             this.edInventarkode.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edInventarkode_KeyPress);
+            this.edInventarkode.GotFocus += new System.EventHandler(this.edInventarkode_GotFocus);
             // 
             // label2
             // 
@@ -127,6 +131,7 @@ namespace PocketGarbenixPDA
             this.edSeriennummer.Size = new System.Drawing.Size(551, 23);
             this.edSeriennummer.TabIndex = 19;
             this.edSeriennummer.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.edSeriennummer_KeyPress);
+            this.edSeriennummer.GotFocus += new System.EventHandler(this.edSeriennummer_GotFocus);
             // 
             // label7
             // 

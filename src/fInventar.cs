@@ -112,7 +112,7 @@ namespace PocketGarbenixPDA
                     edMenge.Focus();
                 }
             }
-            else
+            else if (Helper.GoToNextField(e))
             {
                 bOhneSeriennummer = false;
                 edMenge.Focus();
@@ -149,7 +149,7 @@ namespace PocketGarbenixPDA
 
         private void Buchen()
         {
-            if (oArtikel == null || oLagerinventar == null || (oStellplatz == null && !bMitStellplatz))
+            if (oArtikel == null || oLagerinventar == null || (oStellplatz == null && bMitStellplatz))
             {
                 return;
             }
