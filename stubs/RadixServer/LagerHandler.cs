@@ -182,5 +182,49 @@ namespace RadixServer
             RadixData.Stellplatz stellplatz = Data.FindStellplatz(stplid);
             return stellplatz == null ? Data.FindDepot(depotid).Depotkode : stellplatz.Stplkode;
         }
+
+        /// <summary>Main place and minimum/maximum stock of an article in a depot; no depot given: the DepotID_Haupt setting's.</summary>
+        public ServiceResult GetArtikeldepotdaten(string inArtikelID, string inDepotID, out Artikeldepotdaten outArtikeldepotdaten)
+        {
+            outArtikeldepotdaten = null;
+            RadixData.Artikel artikel = Data.FindArtikel(inArtikelID);
+            if (artikel == null)
+                return Fehler<ServiceResult>("Artikel nicht gefunden.");
+            RadixData.Depot depot = Data.FindDepot(string.IsNullOrEmpty(inDepotID) ? Data.Wert("DepotID_Haupt") : inDepotID);
+            if (depot == null)
+                return Fehler<ServiceResult>("Depot nicht gefunden.");
+            RadixData.Depotdaten depotdaten = artikel.Depotdaten.FirstOrDefault(d => Gleich(d.Depotid, depot.Depotid));
+            if (depotdaten == null)
+                return Fehler<ServiceResult>("Keine Depotdaten für Artikel " + artikel.Artkode + " im Depot " + depot.Depotkode + ".");
+            outArtikeldepotdaten = Mapper.Map<Artikeldepotdaten>(new
+            {
+                artikel.Artid,
+                depotdaten.Artdepotstplmindestbestand,
+                depotdaten.Artdepotstplmaximalbestand,
+                Depot = depot,
+                Stellplatz = Data.FindStellplatz(depotdaten.Stplid)
+            });
+            return Ok<ServiceResult>();
+        }
+
+        /// <summary>Sets the minimum/maximum stock of an article in the DepotID_Haupt setting's depot (the client names no depot).</summary>
+        public ServiceResult SetArtikeldepotdatenMinMaxBestand(string inArtID, double inMinMenge, double inMaxMenge, UserContext inUserContext)
+        {
+            RadixData.Artikel artikel = Data.FindArtikel(inArtID);
+            if (artikel == null)
+                return Fehler<ServiceResult>("Artikel nicht gefunden.");
+            RadixData.Depot depot = Data.FindDepot(Data.Wert("DepotID_Haupt"));
+            if (depot == null)
+                return Fehler<ServiceResult>("Depot nicht gefunden.");
+            RadixData.Depotdaten depotdaten = artikel.Depotdaten.FirstOrDefault(d => Gleich(d.Depotid, depot.Depotid));
+            if (depotdaten == null)
+            {
+                depotdaten = new RadixData.Depotdaten { Depotid = depot.Depotid };
+                artikel.Depotdaten.Add(depotdaten);
+            }
+            depotdaten.Artdepotstplmindestbestand = inMinMenge;
+            depotdaten.Artdepotstplmaximalbestand = inMaxMenge;
+            return Ok<ServiceResult>();
+        }
     }
 }
