@@ -203,13 +203,12 @@ namespace PocketGarbenixPDA.Tests
                 form.Show();
                 Scan(form, "edStellplatz", "R-02-01");
                 Scan(form, "edArtikel", "SN-0001");
-                string seriennummer = Feld<TextBox>(form, "edSeriennummer").Text;
+                Assert.Equal("SN-0001(4720/H-0001)", Feld<TextBox>(form, "edSeriennummer").Text);
                 Scan(form, "edMenge", "1");
                 Scan(form, "edStellplatz", "R-03-01");
                 Scan(form, "edArtikel", "4730");
                 Scan(form, "edMenge", "4");
 
-                Assert.Equal("SN-0001(4720/H-0001)", seriennummer);
                 Assert.Equal(0, Menge(stand, R0201, S1, "0150000000SN01"));
                 Assert.Equal(1, Menge(stand, BMuster, S1, "0150000000SN01"));
                 Assert.Equal(1, Menge(stand, R0201, S1, "0150000000SN02"));
