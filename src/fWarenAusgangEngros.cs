@@ -631,6 +631,7 @@ namespace PocketGarbenixPDA
                 fmBestätigung.oStellplatz = oStellplatz;
                 fmBestätigung.mengeKommissioniert = eMenge2;
                 fmBestätigung.mengeErfasst = ePos.MengeErfasst;
+                fmBestätigung.masseinheit = ePos.Masseinheit;
                 fmBestätigung.artikelMitSeriennummer = oArtikel.Artseriennummer == 1;
                 fmBestätigung.artid = oArtikel.Artid;
                 fmBestätigung.artkode = oArtikel.Artkode;
