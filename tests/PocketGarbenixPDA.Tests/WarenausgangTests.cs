@@ -43,6 +43,26 @@ namespace PocketGarbenixPDA.Tests
             });
         }
 
+        /// <summary>Runs the step and tells whether it opened a dialog of type T, which is closed at once.</summary>
+        static bool Oeffnet<T>(Action schritt) where T : Form
+        {
+            bool offen = false;
+            using (var wache = new Timer { Interval = 50 })
+            {
+                wache.Tick += (s, e) =>
+                {
+                    foreach (Form f in Application.OpenForms.OfType<T>().ToList())
+                    {
+                        offen = true;
+                        f.Close();
+                    }
+                };
+                wache.Start();
+                schritt();
+            }
+            return offen;
+        }
+
         [Fact]
         public void LadelisteKommissionierenUndAusliefern()
         {
@@ -66,7 +86,7 @@ namespace PocketGarbenixPDA.Tests
 
                 Stand.Scan(form, "edStellplatz", "R-03-01");
                 Stand.Scan(form, "edArtikel", "4730");
-                Stand.Scan(form, "edMenge", "2");
+                Assert.False(Oeffnet<fError>(() => Stand.Scan(form, "edMenge", "2")));
                 Assert.True(form.IsDisposed);
                 Assert.True(Liste(stand, "0150000000LL01").Ausgeliefert);
                 Assert.Equal(7, Bestand(stand, "0150000000P011", "015000000000A2"));
@@ -96,9 +116,11 @@ namespace PocketGarbenixPDA.Tests
                         radix = f.leMengeStellplatz.Text;
                         korrektur = f.meText.Text;
                         Stand.Aufruf(f, "btWeiter_Click", f, EventArgs.Empty);
+                        if (!f.IsDisposed)
+                            f.Close();
                     }),
                     MessageBoxSchliessen(t => meldung = t));
-                Stand.Klick(form, "btFehlmenge");
+                Assert.False(Oeffnet<fError>(() => Stand.Klick(form, "btFehlmenge")));
 
                 Assert.Equal("Wie viele STK von diesem Artikel waren auf dem Stellplatz R-05-01?", frage);
                 Assert.Equal("2 STK", radix);
@@ -137,22 +159,9 @@ namespace PocketGarbenixPDA.Tests
                 Stand.Scan(form, "edMenge", "3");
                 Assert.StartsWith("1 STK - 4711", Stand.Text(form, "edArtikelInfo"));
                 Stand.Scan(form, "edStellplatz", "R-01-01");
-                bool nochmal = false;
-                using (var wache = new Timer { Interval = 50 })
-                {
-                    wache.Tick += (s, e) =>
-                    {
-                        foreach (Form f in Application.OpenForms.OfType<Info.fArtikelbild>().ToList())
-                        {
-                            nochmal = true;
-                            f.Close();
-                        }
-                    };
-                    wache.Start();
-                    Stand.Scan(form, "edArtikel", "4711");
-                }
-                Assert.False(nochmal);
+                Assert.False(Oeffnet<Info.fArtikelbild>(() => Stand.Scan(form, "edArtikel", "4711")));
                 Assert.Equal("Menge eingeben", Stand.Text(form, "laInfo"));
+                form.Close();
             }
         }
 
@@ -176,6 +185,7 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal("01/W7", kollo.Nummer + "/" + kollo.Tourenwagen);
                 Stand.Scan(form, "edEtikette", "0150000000DK0102");
                 Assert.Equal("Kolli:2/1 - Gescannt:02", Stand.Text(form, "edKolli"));
+                form.Close();
             }
         }
 
@@ -187,13 +197,15 @@ namespace PocketGarbenixPDA.Tests
                 var form = Warenausgang("999");
                 Assert.Equal("Ladeliste DOK999 nicht gefunden.", Stand.Text(form, "laInfo"));
                 Assert.Equal("", Stand.Text(form, "edStellplatz"));
-                Stand.Scan(form, "edStellplatz", "DOK0150000000LL09");
-                Assert.Equal("Ladeliste LL-0999 ist bereits ausgeliefert.", Stand.Text(form, "laInfo"));
 
                 Stand.Scan(form, "edStellplatz", "DOK0150000000LL02");
                 Stand.Scan(form, "edStellplatz", "DOK0150000000LL02");
                 Assert.Equal("Ladeliste bereits gescannt", Stand.Text(form, "laInfo"));
+                // Scanned while a list is open, so that a delivered list let in would not go to delivery at once.
+                Stand.Scan(form, "edStellplatz", "DOK0150000000LL09");
+                Assert.Equal("Ladeliste LL-0999 ist bereits ausgeliefert.", Stand.Text(form, "laInfo"));
                 Assert.Equal("R-06-01; LL-1002", Stand.Text(form, "edNextSellplatz"));
+                form.Close();
             }
         }
 
@@ -220,7 +232,7 @@ namespace PocketGarbenixPDA.Tests
                 Stand.Scan(form, "edMenge", "1");
                 Assert.Equal("R-05-01; LL-1003", Stand.Text(form, "edNextSellplatz"));
 
-                Stand.Klick(form, "btBeenden");
+                Assert.False(Oeffnet<fError>(() => Stand.Klick(form, "btBeenden")));
                 Assert.True(form.IsDisposed);
                 Assert.True(Liste(stand, "0150000000LL05").Ausgeliefert);
                 Assert.False(Liste(stand, "0150000000LL03").Ausgeliefert);
@@ -267,21 +279,27 @@ namespace PocketGarbenixPDA.Tests
             {
                 var form = new fKolloAufTourenwagen();
                 form.Show();
-                Stand.Scan(form, "edEtikette", "0150000000DK0302");
+                Stand.Scan(form, "edEtikette", "0150000000DK0101");
                 Stand.Scan(form, "edTourenwagen", "T2-FR1-W2");
                 Assert.Equal("Falsche Tour, Kollo gehört zu Tour T1.", Stand.Text(form, "laInfo"));
                 Assert.Equal(Color.Red, Stand.Feld<TextBox>(form, "laInfo").ForeColor);
                 Stand.Scan(form, "edTourenwagen", "T1-FR9-W2");
                 Assert.Equal(" Frächter ungleich", Stand.Text(form, "laInfo"));
-                Assert.Equal(new[] { "MUSTER: LS 2026-0103 Kollo 02: Falsche Tour, Kollo gehört zu Tour T1. - T2-FR1-W2",
-                    "MUSTER: LS 2026-0103 Kollo 02: Frächter ungleich - T1-FR9-W2" }, stand.Server.Data.Meldungen);
+                Assert.Equal(new[] { "MUSTER: LS 2026-0101 Kollo 01: Falsche Tour, Kollo gehört zu Tour T1. - T2-FR1-W2",
+                    "MUSTER: LS 2026-0101 Kollo 01: Frächter ungleich - T1-FR9-W2" }, stand.Server.Data.Meldungen);
+                Assert.Empty(stand.Server.Data.Dokumente.First(d => d.Dokid == "0150000000DK01").Kolli);
+                form.Close();
 
+                form = new fKolloAufTourenwagen();
+                form.Show();
+                Stand.Scan(form, "edEtikette", "0150000000DK0302");
                 string meldung = null;
                 Stand.BeiDialogen(MessageBoxSchliessen(t => meldung = t));
                 Stand.Scan(form, "edTourenwagen", "T1-FR1-W2");
                 Assert.Equal("Alle Kollo wurden gescannt!", meldung);
                 Assert.Equal(new[] { "01", "02" }, stand.Server.Data.Dokumente.First(d => d.Dokid == "0150000000DK03").Kolli.Select(k => k.Nummer));
                 Assert.Equal("Scan Etikette", Stand.Text(form, "laInfo"));
+                form.Close();
             }
         }
     }
