@@ -182,5 +182,36 @@ namespace RadixServer
             RadixData.Stellplatz stellplatz = Data.FindStellplatz(stplid);
             return stellplatz == null ? Data.FindDepot(depotid).Depotkode : stellplatz.Stplkode;
         }
+
+        /// <summary>The stock rows of a place (Verfuegbar 1: only those holding stock), each with its article and serial.</summary>
+        public ServiceResult GetStellplatzsummeList(StellplatzlisteFilter inFilter, out Stellplatzsumme[] outList)
+        {
+            outList = null;
+            RadixData.Stellplatz stellplatz = inFilter == null ? null : Data.FindStellplatz(inFilter.Stplid);
+            if (stellplatz == null)
+                return Fehler<ServiceResult>("Stellplatz nicht gefunden.");
+            outList = Data.Rows(stellplatz.Depotid, stellplatz.Stplid, null, null)
+                .Where(b => !inFilter.VerfuegbarSpecified || inFilter.Verfuegbar != 1 || b.Menge > 0)
+                .Select(b => Mapper.Map<Stellplatzsumme>(Zeile(b))).ToArray();
+            return Ok<ServiceResult>();
+        }
+
+        /// <summary>
+        /// The place the article (and serial) last came in on, outside the goods-receipt depot
+        /// (EinlagernOriginDepotId), whose place and trolleys only pass the goods through.
+        /// </summary>
+        public ServiceResult GetStellplatzLastInVomArtikel(string inArtikelID, string inSNID, out Stellplatz outStellplatz)
+        {
+            outStellplatz = null;
+            if (Data.FindArtikel(inArtikelID) == null)
+                return Fehler<ServiceResult>("Artikel nicht gefunden.");
+            RadixData.Bestand row = Data.Rows(null, null, inArtikelID, inSNID)
+                .Where(b => b.Stplid != "" && !Gleich(b.Depotid, Data.Wert("EinlagernOriginDepotId")))
+                .OrderByDescending(b => b.Eingangsdatum).FirstOrDefault();
+            if (row == null)
+                return Fehler<ServiceResult>("Kein Stellplatz für Artikel gefunden.");
+            outStellplatz = Mapper.Map<Stellplatz>(Data.FindStellplatz(row.Stplid));
+            return Ok<ServiceResult>();
+        }
     }
 }

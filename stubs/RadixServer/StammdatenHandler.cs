@@ -42,5 +42,31 @@ namespace RadixServer
             seriennummer = Mapper.Map<Seriennummer>(Seriennummer(gefunden));
             return Ok<ServiceResult>();
         }
+
+        /// <summary>Records a print job of inAnzahl labels of the article (and serial) in Data.Druckauftraege.</summary>
+        public ServiceResult CreateJobexecparameterForPrintingArtikeletikette(string inArtID, string inSnID, int inAnzahl, UserContext inUserContext)
+        {
+            RadixData.Artikel artikel = Data.FindArtikel(inArtID);
+            if (artikel == null)
+                return Fehler<ServiceResult>("Artikel nicht gefunden.");
+            RadixData.Seriennummer seriennummer = Data.FindSeriennummer(inSnID);
+            if (!string.IsNullOrEmpty(inSnID) && (seriennummer == null || !Gleich(seriennummer.Artid, artikel.Artid)))
+                return Fehler<ServiceResult>("Seriennummer nicht gefunden.");
+            if (inAnzahl <= 0)
+                return Fehler<ServiceResult>("Anzahl Etiketten muss größer als 0 sein.");
+            Data.Druckauftraege.Add(string.Format("Artikeletikette {0} {1} x{2} ({3})", artikel.Artkode,
+                seriennummer == null ? "" : seriennummer.Snseriennummer, inAnzahl, inUserContext == null ? "" : inUserContext.UserCode));
+            return Ok<ServiceResult>();
+        }
+
+        /// <summary>Stores the manufacturer's serial in the serial, so later reads show it.</summary>
+        public ServiceResult SetHerstellerSeriennummerInSeriennumer(string SnId, string HerstellerSeriennummer)
+        {
+            RadixData.Seriennummer seriennummer = Data.FindSeriennummer(SnId);
+            if (seriennummer == null)
+                return Fehler<ServiceResult>("Seriennummer nicht gefunden.");
+            seriennummer.Snherstellerseriennummer = (HerstellerSeriennummer ?? "").Trim();
+            return Ok<ServiceResult>();
+        }
     }
 }
