@@ -149,6 +149,7 @@ namespace PocketGarbenixPDA
                         Cursor.Current = Cursors.WaitCursor;
                         
                         PocketGarbenixTechnik.oLagerService.GetStellplatzVonArtikelDepot(sp.Artikel.Artid, targetDepotId, out stellplatzAusDepotClass);
+                        stellplatz = stellplatzAusDepotClass;
                         
                                        
                         Cursor.Current = Cursors.Default;
