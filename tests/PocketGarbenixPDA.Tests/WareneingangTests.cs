@@ -79,6 +79,8 @@ namespace PocketGarbenixPDA.Tests
                     artikel = Stand.Text(f, "edArtikel");
                     seriennummer = Stand.Text(f, "edSeriennummer");
                     Stand.Scan(f, "edEtiketten", "3");
+                    if (f.Visible)
+                        f.Close();
                 }));
                 Stand.Klick(form, "btnDrucken");
                 Assert.Equal("4720", artikel);
@@ -205,6 +207,13 @@ namespace PocketGarbenixPDA.Tests
             using (var stand = new Stand())
             using (var form = new fEinlagernWagenStellplatz())
             {
+                // The job ends with a message box; it would also come at once if the trolley were read empty.
+                string meldung = null;
+                Stand.BeiDialogen(Tuple.Create<Type, Action<Form>>(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), f =>
+                {
+                    meldung = Stand.Feld<string>(f, "msgbox_text");
+                    Stand.Aufruf(f.Controls.OfType<Button>().Single(), "OnClick", EventArgs.Empty);
+                }));
                 form.Show();
                 Scanne(form, "edStellplatzWagen", "W2");
                 string[] info = Stand.Feld<TextBox>(form, "edArtikelInfo").Lines;
@@ -224,12 +233,6 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal(0, Menge(stand, "W2", "4712"));
                 Assert.Equal(13, Menge(stand, "R-01-02", "4712"));
 
-                string meldung = null;
-                Stand.BeiDialogen(Tuple.Create<Type, Action<Form>>(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), f =>
-                {
-                    meldung = Stand.Feld<string>(f, "msgbox_text");
-                    Stand.Aufruf(f.Controls.OfType<Button>().Single(), "OnClick", EventArgs.Empty);
-                }));
                 Stand.Scan(form, "edArtikel", "4711");
                 Stand.Scan(form, "edMenge", "2");
                 Stand.Scan(form, "edStellplatzZiel", "R-01-01");
