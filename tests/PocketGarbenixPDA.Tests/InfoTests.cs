@@ -57,11 +57,11 @@ namespace PocketGarbenixPDA.Tests
             using (new Stand())
             {
                 var form = new fStellplatzInfo();
-                Stand.Scan(form, "edStellplatz", "R-01-02", "edStellplatz_KeyPress_1");
+                Stand.Scan(form, "edStellplatz", "R-01-02");
                 Assert.Equal(new[] { "Stpl: R-01-02", "4711, 5, 10.11.2026.-LAGER2", "4712, 10, 21.11.2026.-MUSTER" },
                     Stand.Feld<System.Windows.Forms.ListBox>(form, "edInfo").DataSource as List<string>);
 
-                Stand.Scan(form, "edStellplatz", "X-99", "edStellplatz_KeyPress_1");
+                Stand.Scan(form, "edStellplatz", "X-99");
                 Assert.Equal("Stellplatz X-99 nicht gefunden.", Stand.Text(form, "laInfo"));
             }
         }
@@ -75,7 +75,7 @@ namespace PocketGarbenixPDA.Tests
                 var liste = Stand.Feld<System.Windows.Forms.ListBox>(form, "edInfo");
                 Assert.Equal(new[] { "Stpl: B_MUSTER", "3 STK - 4711 - Schraube M6x40 verzinkt" }, liste.DataSource as List<string>);
 
-                Stand.Scan(form, "edStellplatz", "AUSSTELLUNG", "edStellplatz_KeyPress_1");
+                Stand.Scan(form, "edStellplatz", "AUSSTELLUNG");
                 Assert.Equal(new[] { "Stpl: AUSSTELLUNG", "1 STK - 4712 - Mutter M6 verzinkt" }, liste.DataSource as List<string>);
             }
         }

@@ -14,30 +14,6 @@ namespace PocketGarbenixPDA.Tests
         const string BMuster = "0150000000P020", Ausstellung = "0150000000P021";
         const string A1 = "015000000000A1", A2 = "015000000000A2", S1 = "015000000000S1", K1 = "015000000000K1";
 
-        /// <summary>A private field of the form or of one of its base forms (fAusstellungNachfuellen, fWarenAusgangBankoInternetWarenkorb).</summary>
-        static T Feld<T>(Form form, string name)
-        {
-            for (System.Type type = form.GetType(); ; type = type.BaseType)
-            {
-                FieldInfo field = type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.DeclaredOnly);
-                if (field != null)
-                    return (T)field.GetValue(form);
-            }
-        }
-
-        /// <summary>Types the text and sends Enter through the field's own KeyPress event.</summary>
-        static void Scan(Form form, string feld, string text)
-        {
-            var box = Feld<TextBox>(form, feld);
-            box.Text = text;
-            Stand.Aufruf(box, "OnKeyPress", new KeyPressEventArgs('\r'));
-        }
-
-        static void Klick(Form form, string button)
-        {
-            Stand.Aufruf(Feld<Button>(form, button), "OnClick", System.EventArgs.Empty);
-        }
-
         static double Menge(Stand stand, string stplid, string artid, string snid = null)
         {
             return stand.Server.Data.Rows(null, stplid, artid, snid).Sum(b => b.Menge);
@@ -50,18 +26,18 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fWarenAusgangBanko())
             {
                 form.Show();
-                Scan(form, "edStellplatz", "R-01-01");
-                Scan(form, "edArtikel", "4711");
-                Feld<TextBox>(form, "edMenge").Text = "2";
-                Klick(form, "btBuchen");
+                Stand.Scan(form, "edStellplatz", "R-01-01");
+                Stand.Scan(form, "edArtikel", "4711");
+                Stand.Feld<TextBox>(form, "edMenge").Text = "2";
+                Stand.Klick(form, "btBuchen");
 
-                Assert.Equal("OK", Feld<TextBox>(form, "laInfo").Text);
-                Assert.Equal("", Feld<TextBox>(form, "edArtikel").Text);
+                Assert.Equal("OK", Stand.Feld<TextBox>(form, "laInfo").Text);
+                Assert.Equal("", Stand.Feld<TextBox>(form, "edArtikel").Text);
                 Assert.Equal(18, Menge(stand, R0101, A1));
                 Assert.Equal(5, Menge(stand, BMuster, A1));
                 Assert.StartsWith("BANKO: 4711", stand.Server.Data.Buchungen.Last());
                 using (var mein = new Info.fMeineStellplatzInfo())
-                    Assert.Contains("5 STK - 4711 - Schraube M6x40 verzinkt", Feld<ListBox>(mein, "edInfo").DataSource as List<string>);
+                    Assert.Contains("5 STK - 4711 - Schraube M6x40 verzinkt", Stand.Feld<ListBox>(mein, "edInfo").DataSource as List<string>);
             }
         }
 
@@ -72,13 +48,13 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fAusstellungNachfuellen())
             {
                 form.Show();
-                Scan(form, "edStellplatz", "R-01-02");
-                Scan(form, "edArtikel", "4712");
-                Feld<TextBox>(form, "edMenge").Text = "2";
-                Klick(form, "btBuchen");
+                Stand.Scan(form, "edStellplatz", "R-01-02");
+                Stand.Scan(form, "edArtikel", "4712");
+                Stand.Feld<TextBox>(form, "edMenge").Text = "2";
+                Stand.Klick(form, "btBuchen");
 
                 Assert.Equal("Ausstellung nachfüllen", form.Text);
-                Assert.Equal("OK", Feld<TextBox>(form, "laInfo").Text);
+                Assert.Equal("OK", Stand.Feld<TextBox>(form, "laInfo").Text);
                 Assert.Equal(8, Menge(stand, R0102, A2));
                 Assert.Equal(3, Menge(stand, Ausstellung, A2));
             }
@@ -90,29 +66,29 @@ namespace PocketGarbenixPDA.Tests
             using (var stand = new Stand())
             using (var korb = new fWarenkorb())
             {
-                var grid = Feld<DataGrid>(korb, "Grid");
+                var grid = Stand.Feld<DataGrid>(korb, "Grid");
                 korb.Show();
                 string[] zeilen = { grid[0, 0] + " " + grid[0, 1], grid[1, 0] + " " + grid[1, 1] };
                 var gesehen = new List<string>();
                 decimal gesenkt = 0;
                 Stand.BeiDialogen(Stand.Dialog<fWarenAusgangBankoInternetWarenkorb>(w =>
                 {
-                    gesehen.Add(Feld<TextBox>(w, "edArtikelWarenkorb").Text + " | " + Feld<TextBox>(w, "edStellplatzVorschlag").Text);
-                    Scan(w, "edStellplatz", "R-01-02");
-                    Scan(w, "edArtikel", "4712");
-                    Scan(w, "edMenge", "1");
+                    gesehen.Add(Stand.Feld<TextBox>(w, "edArtikelWarenkorb").Text + " | " + Stand.Feld<TextBox>(w, "edStellplatzVorschlag").Text);
+                    Stand.Scan(w, "edStellplatz", "R-01-02");
+                    Stand.Scan(w, "edArtikel", "4712");
+                    Stand.Scan(w, "edMenge", "1");
                     gesenkt = stand.Server.Data.Warenkorb.Single(z => z.KunArtListId == "0150000000KA02").Menge;
-                    Klick(w, "btWeiter");
-                    gesehen.Add(Feld<TextBox>(w, "edArtikelWarenkorb").Text);
-                    Klick(w, "btnLoeschen");
-                    gesehen.Add(Feld<TextBox>(w, "edArtikelWarenkorb").Text);
-                    Scan(w, "edStellplatz", "R-01-02");
-                    Scan(w, "edArtikel", "4712");
-                    Scan(w, "edMenge", "1");
-                    gesehen.Add(Feld<TextBox>(w, "edArtikelWarenkorb").Text);
+                    Stand.Klick(w, "btWeiter");
+                    gesehen.Add(Stand.Feld<TextBox>(w, "edArtikelWarenkorb").Text);
+                    Stand.Klick(w, "btnLoeschen");
+                    gesehen.Add(Stand.Feld<TextBox>(w, "edArtikelWarenkorb").Text);
+                    Stand.Scan(w, "edStellplatz", "R-01-02");
+                    Stand.Scan(w, "edArtikel", "4712");
+                    Stand.Scan(w, "edMenge", "1");
+                    gesehen.Add(Stand.Feld<TextBox>(w, "edArtikelWarenkorb").Text);
                     w.Close();
                 }));
-                Klick(korb, "btWeiter");
+                Stand.Klick(korb, "btWeiter");
 
                 Assert.Equal(new[] { "4712 2", "4711 3" }, zeilen);
                 Assert.Equal(new[]
@@ -126,7 +102,7 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal(new[] { "0150000000KA03" }, stand.Server.Data.Warenkorb.Select(z => z.KunArtListId));
                 Assert.Equal(8, Menge(stand, R0102, A2));
                 Assert.Equal(2, Menge(stand, BMuster, A2));
-                Assert.Empty(Feld<object[]>(korb, "liWarenkorb"));
+                Assert.Empty(Stand.Feld<object[]>(korb, "liWarenkorb"));
             }
         }
 
@@ -137,14 +113,14 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new banko.fEinlagern())
             {
                 form.Show();
-                Scan(form, "edArtikel", "4711");
-                string anderePlaetze = Feld<TextBox>(form, "edHauptStellplatz").Text;
-                Scan(form, "edStellplatz", "R-01-02");
-                Feld<TextBox>(form, "edMenge").Text = "2";
-                Klick(form, "btToggle");
+                Stand.Scan(form, "edArtikel", "4711");
+                string anderePlaetze = Stand.Feld<TextBox>(form, "edHauptStellplatz").Text;
+                Stand.Scan(form, "edStellplatz", "R-01-02");
+                Stand.Feld<TextBox>(form, "edMenge").Text = "2";
+                Stand.Klick(form, "btToggle");
 
                 Assert.Equal("R-01-02", anderePlaetze);
-                Assert.Equal("OK", Feld<TextBox>(form, "laInfo").Text);
+                Assert.Equal("OK", Stand.Feld<TextBox>(form, "laInfo").Text);
                 Assert.Equal(1, Menge(stand, BMuster, A1));
                 Assert.Equal(7, Menge(stand, R0102, A1));
                 Assert.StartsWith("BANKO-ZURUECK: 4711", stand.Server.Data.Buchungen.Last());
@@ -158,17 +134,17 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fArtikelMinMaxBestaende())
             {
                 form.Show();
-                Scan(form, "edArtikelcode", "4711");
-                string[] alt = { Feld<TextBox>(form, "edStellplatz").Text, Feld<TextBox>(form, "edMengeMin").Text, Feld<TextBox>(form, "edMengeMax").Text };
-                Feld<TextBox>(form, "edMengeMin").Text = "5";
-                Feld<TextBox>(form, "edMengeMax").Text = "50";
-                Klick(form, "btToggle");
-                string nachSpeichern = Feld<TextBox>(form, "edMengeMin").Text;
-                Scan(form, "edArtikelcode", "4711");
+                Stand.Scan(form, "edArtikelcode", "4711");
+                string[] alt = { Stand.Feld<TextBox>(form, "edStellplatz").Text, Stand.Feld<TextBox>(form, "edMengeMin").Text, Stand.Feld<TextBox>(form, "edMengeMax").Text };
+                Stand.Feld<TextBox>(form, "edMengeMin").Text = "5";
+                Stand.Feld<TextBox>(form, "edMengeMax").Text = "50";
+                Stand.Klick(form, "btToggle");
+                string nachSpeichern = Stand.Feld<TextBox>(form, "edMengeMin").Text;
+                Stand.Scan(form, "edArtikelcode", "4711");
 
                 Assert.Equal(new[] { "R-01-01", "2", "10" }, alt);
                 Assert.Equal("", nachSpeichern);
-                Assert.Equal(new[] { "R-01-01", "5", "50" }, new[] { Feld<TextBox>(form, "edStellplatz").Text, Feld<TextBox>(form, "edMengeMin").Text, Feld<TextBox>(form, "edMengeMax").Text });
+                Assert.Equal(new[] { "R-01-01", "5", "50" }, new[] { Stand.Feld<TextBox>(form, "edStellplatz").Text, Stand.Feld<TextBox>(form, "edMengeMin").Text, Stand.Feld<TextBox>(form, "edMengeMax").Text });
                 var depotdaten = stand.Server.Data.FindArtikel(A1).Depotdaten.Single();
                 Assert.Equal(new[] { 5.0, 50.0 }, new[] { depotdaten.Artdepotstplmindestbestand, depotdaten.Artdepotstplmaximalbestand });
             }
@@ -181,12 +157,12 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fAusstellungNachfuellen())
             {
                 form.Show();
-                Scan(form, "edStellplatz", "R-01-02");
-                Scan(form, "edArtikel", "4712");
-                Feld<TextBox>(form, "edMenge").Text = "11";
-                Klick(form, "btBuchen");
+                Stand.Scan(form, "edStellplatz", "R-01-02");
+                Stand.Scan(form, "edArtikel", "4712");
+                Stand.Feld<TextBox>(form, "edMenge").Text = "11";
+                Stand.Klick(form, "btBuchen");
 
-                Assert.Equal("Menge auf Stellplatz nicht ausreichend.", Feld<TextBox>(form, "laInfo").Text);
+                Assert.Equal("Menge auf Stellplatz nicht ausreichend.", Stand.Feld<TextBox>(form, "laInfo").Text);
                 Assert.Equal(10, Menge(stand, R0102, A2));
                 Assert.Equal(1, Menge(stand, Ausstellung, A2));
                 Assert.Equal("MUSTER | CheckVerfuegbarkeit | Menge nicht ausreichend | Abbruch -> Artid:" + A2 + " - Snid: - Depotid:0150000000002N - Stplid:" + R0102 + " - Verfügbar:10",
@@ -201,13 +177,13 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fWarenAusgangBanko())
             {
                 form.Show();
-                Scan(form, "edStellplatz", "R-02-01");
-                Scan(form, "edArtikel", "SN-0001");
-                Assert.Equal("SN-0001(4720/H-0001)", Feld<TextBox>(form, "edSeriennummer").Text);
-                Scan(form, "edMenge", "1");
-                Scan(form, "edStellplatz", "R-03-01");
-                Scan(form, "edArtikel", "4730");
-                Scan(form, "edMenge", "4");
+                Stand.Scan(form, "edStellplatz", "R-02-01");
+                Stand.Scan(form, "edArtikel", "SN-0001");
+                Assert.Equal("SN-0001(4720/H-0001)", Stand.Feld<TextBox>(form, "edSeriennummer").Text);
+                Stand.Scan(form, "edMenge", "1");
+                Stand.Scan(form, "edStellplatz", "R-03-01");
+                Stand.Scan(form, "edArtikel", "4730");
+                Stand.Scan(form, "edMenge", "4");
 
                 Assert.Equal(0, Menge(stand, R0201, S1, "0150000000SN01"));
                 Assert.Equal(1, Menge(stand, BMuster, S1, "0150000000SN01"));
@@ -225,12 +201,12 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new banko.fEinlagern())
             {
                 form.Show();
-                Scan(form, "edArtikel", "4711");
-                Scan(form, "edStellplatz", "R-07-01");
-                Scan(form, "edMenge", "1");
+                Stand.Scan(form, "edArtikel", "4711");
+                Stand.Scan(form, "edStellplatz", "R-07-01");
+                Stand.Scan(form, "edMenge", "1");
 
-                Assert.Equal("Stellplatz R-07-01 ist gesperrt.", Feld<TextBox>(form, "laInfo").Text);
-                Assert.Equal("R-07-01", Feld<TextBox>(form, "edStellplatz").Text);
+                Assert.Equal("Stellplatz R-07-01 ist gesperrt.", Stand.Feld<TextBox>(form, "laInfo").Text);
+                Assert.Equal("R-07-01", Stand.Feld<TextBox>(form, "edStellplatz").Text);
                 Assert.Equal(3, Menge(stand, BMuster, A1));
                 Assert.Empty(stand.Server.Data.Buchungen);
             }

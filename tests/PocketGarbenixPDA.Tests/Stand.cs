@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Reflection;
@@ -65,9 +66,15 @@ namespace PocketGarbenixPDA.Tests
 
         const BindingFlags Alle = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
+        /// <summary>A private field of the form or of one of its base forms.</summary>
         public static T Feld<T>(object form, string name)
         {
-            return (T)form.GetType().GetField(name, Alle).GetValue(form);
+            for (Type type = form.GetType(); ; type = type.BaseType)
+            {
+                FieldInfo field = type.GetField(name, Alle | BindingFlags.DeclaredOnly);
+                if (field != null)
+                    return (T)field.GetValue(form);
+            }
         }
 
         public static string Text(object form, string name)
@@ -87,12 +94,13 @@ namespace PocketGarbenixPDA.Tests
             }
         }
 
-        /// <summary>Types the text into the field and sends Enter to its KeyPress handler, as the scanner does.</summary>
-        public static void Scan(object form, string feld, string text, string handler = null)
+        /// <summary>Puts the cursor into the field, types the text and sends Enter, as the scanner does.</summary>
+        public static void Scan(object form, string feld, string text)
         {
             var box = Feld<TextBox>(form, feld);
+            box.Focus();
             box.Text = text;
-            Aufruf(form, handler ?? feld + "_KeyPress", box, new KeyPressEventArgs('\r'));
+            Aufruf(box, "OnKeyPress", new KeyPressEventArgs('\r'));
         }
 
         /// <summary>Raises the button's Click event, whether or not its form is shown.</summary>
@@ -129,6 +137,17 @@ namespace PocketGarbenixPDA.Tests
                 form.BeginInvoke((MethodInvoker)(() => schritt(form)));
             };
             timer.Start();
+        }
+
+        /// <summary>A step for the runtime's message box: hands on its text and presses its first button.</summary>
+        public static Tuple<Type, Action<Form>> Meldung(Action<string> text)
+        {
+            Type type = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
+            return Tuple.Create<Type, Action<Form>>(type, f =>
+            {
+                text(Feld<string>(f, "msgbox_text"));
+                Aufruf(f.Controls.OfType<Button>().First(), "OnClick", EventArgs.Empty);
+            });
         }
 
         public static Tuple<Type, Action<Form>> Dialog<T>(Action<T> schritt) where T : Form

@@ -32,17 +32,6 @@ namespace PocketGarbenixPDA.Tests
             return form;
         }
 
-        /// <summary>The message box of the runtime (Mono's own form): closing it answers Cancel, which OK boxes ignore.</summary>
-        static Tuple<Type, Action<Form>> MessageBoxSchliessen(Action<string> text)
-        {
-            Type type = typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic);
-            return Tuple.Create<Type, Action<Form>>(type, f =>
-            {
-                text((string)type.GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f));
-                f.Close();
-            });
-        }
-
         /// <summary>Runs the step and tells whether it opened a dialog of type T, which is closed at once.</summary>
         static bool Oeffnet<T>(Action schritt) where T : Form
         {
@@ -119,7 +108,7 @@ namespace PocketGarbenixPDA.Tests
                         if (!f.IsDisposed)
                             f.Close();
                     }),
-                    MessageBoxSchliessen(t => meldung = t));
+                    Stand.Meldung(t => meldung = t));
                 Assert.False(Oeffnet<fError>(() => Stand.Klick(form, "btFehlmenge")));
 
                 Assert.Equal("Wie viele STK von diesem Artikel waren auf dem Stellplatz R-05-01?", frage);
@@ -294,7 +283,7 @@ namespace PocketGarbenixPDA.Tests
                 form.Show();
                 Stand.Scan(form, "edEtikette", "0150000000DK0302");
                 string meldung = null;
-                Stand.BeiDialogen(MessageBoxSchliessen(t => meldung = t));
+                Stand.BeiDialogen(Stand.Meldung(t => meldung = t));
                 Stand.Scan(form, "edTourenwagen", "T1-FR1-W2");
                 Assert.Equal("Alle Kollo wurden gescannt!", meldung);
                 Assert.Equal(new[] { "01", "02" }, stand.Server.Data.Dokumente.First(d => d.Dokid == "0150000000DK03").Kolli.Select(k => k.Nummer));

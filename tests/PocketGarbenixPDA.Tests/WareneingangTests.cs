@@ -12,13 +12,6 @@ namespace PocketGarbenixPDA.Tests
     /// <summary>The Wareneingang menu's jobs against the stand-in: put away, labels, manufacturer serial, onto a trolley, trolley into store.</summary>
     public class WareneingangTests
     {
-        /// <summary>Puts the cursor into the field (its GotFocus clears it), then scans, as the user does.</summary>
-        static void Scanne(Form form, string feld, string text)
-        {
-            Stand.Feld<TextBox>(form, feld).Focus();
-            Stand.Scan(form, feld, text);
-        }
-
         /// <summary>The stand-in's stock of an article (by code) on a place (by code).</summary>
         static double Menge(Stand stand, string platz, string artikel)
         {
@@ -34,12 +27,12 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagern())
             {
                 form.Show();
-                Scanne(form, "edArtikel", "4711");
+                Stand.Scan(form, "edArtikel", "4711");
                 Assert.Equal("LAGER", Stand.Text(form, "edDepot"));
                 Assert.Equal("R-01-01", Stand.Text(form, "edHaputStellplatz"));
                 Assert.Equal(new[] { "R-01-02" }, ((List<Stellplatz>)Stand.Feld<DataGrid>(form, "dgStellplaetze").DataSource).Select(s => s.Stplkode));
 
-                Scanne(form, "edStellplatz", "R-03-01");
+                Stand.Scan(form, "edStellplatz", "R-03-01");
                 Stand.Feld<TextBox>(form, "edMenge").Text = "2";
                 Stand.Klick(form, "btToggle");
 
@@ -58,7 +51,7 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagern())
             {
                 form.Show();
-                Scanne(form, "edArtikel", "4712");
+                Stand.Scan(form, "edArtikel", "4712");
                 Assert.Equal("Artikel nicht auf Wareneingangsstellplatz!", Stand.Text(form, "laInfo"));
                 Assert.Equal(System.Drawing.Color.Red, Stand.Feld<TextBox>(form, "laInfo").BackColor);
                 Assert.Contains("Artid:015000000000A2", stand.Server.Data.Protokoll.Single());
@@ -72,7 +65,7 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagern())
             {
                 form.Show();
-                Scanne(form, "edArtikel", "SN-0003");
+                Stand.Scan(form, "edArtikel", "SN-0003");
                 string artikel = null, seriennummer = null;
                 Stand.BeiDialogen(Stand.Dialog<fAusgabeEtiketteArtikel>(f =>
                 {
@@ -96,7 +89,7 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagern())
             {
                 form.Show();
-                Scanne(form, "edArtikel", "4711");
+                Stand.Scan(form, "edArtikel", "4711");
                 string ungueltig = null;
                 bool offen = false;
                 Stand.BeiDialogen(Stand.Dialog<fAusgabeEtiketteArtikel>(f =>
@@ -121,7 +114,7 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fWarenEingang())
             {
                 form.Show();
-                Scanne(form, "edArtikel", "4720");
+                Stand.Scan(form, "edArtikel", "4720");
                 Stand.Scan(form, "edGarbenixSeriennummer", "SN-0002");
                 Assert.Equal("SN-0002(4720)", Stand.Text(form, "edGarbenixSeriennummer"));
                 Stand.Scan(form, "edHerstellerSeriennummer", "H-0002");
@@ -140,7 +133,7 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fWarenEingang())
             {
                 form.Show();
-                Scanne(form, "edArtikel", "4720");
+                Stand.Scan(form, "edArtikel", "4720");
                 Stand.Scan(form, "edGarbenixSeriennummer", "SN-0002");
                 var hersteller = Stand.Feld<TextBox>(form, "edHerstellerSeriennummer");
                 Stand.Aufruf(form, "edHerstellerSeriennummer_KeyPress", hersteller, new KeyPressEventArgs('H'));
@@ -164,7 +157,7 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagernWagen())
             {
                 form.Show();
-                Scanne(form, "edWagen", "W1");
+                Stand.Scan(form, "edWagen", "W1");
                 Stand.Scan(form, "edArtikel", "4711");
                 Stand.Feld<TextBox>(form, "edMenge").Text = "4";
                 Stand.Klick(form, "btToggle");
@@ -183,14 +176,14 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagernWagen())
             {
                 form.Show();
-                Scanne(form, "edWagen", "W1");
+                Stand.Scan(form, "edWagen", "W1");
                 Stand.Scan(form, "edArtikel", "4711");
                 Stand.Feld<TextBox>(form, "edMenge").Text = "11";
                 Stand.Klick(form, "btToggle");
                 Assert.Equal("Menge auf Stellplatz nicht ausreichend.", Stand.Text(form, "laInfo"));
 
                 // SN-0001 lies in the store, not on the goods-receipt place.
-                Scanne(form, "edArtikel", "SN-0001");
+                Stand.Scan(form, "edArtikel", "SN-0001");
                 Assert.Equal("SN-0001(4720/H-0001)", Stand.Text(form, "edSeriennummer"));
                 Stand.Feld<TextBox>(form, "edMenge").Text = "1";
                 Stand.Klick(form, "btToggle");
@@ -209,13 +202,9 @@ namespace PocketGarbenixPDA.Tests
             {
                 // The job ends with a message box; it would also come at once if the trolley were read empty.
                 string meldung = null;
-                Stand.BeiDialogen(Tuple.Create<Type, Action<Form>>(typeof(MessageBox).GetNestedType("MessageBoxForm", BindingFlags.NonPublic), f =>
-                {
-                    meldung = Stand.Feld<string>(f, "msgbox_text");
-                    Stand.Aufruf(f.Controls.OfType<Button>().Single(), "OnClick", EventArgs.Empty);
-                }));
+                Stand.BeiDialogen(Stand.Meldung(t => meldung = t));
                 form.Show();
-                Scanne(form, "edStellplatzWagen", "W2");
+                Stand.Scan(form, "edStellplatzWagen", "W2");
                 string[] info = Stand.Feld<TextBox>(form, "edArtikelInfo").Lines;
                 Assert.Equal("R-01-02", info[0]);
                 Assert.StartsWith("Art.Nr.: 4712", info[1]);
@@ -251,14 +240,14 @@ namespace PocketGarbenixPDA.Tests
             using (var form = new fEinlagernWagenStellplatz())
             {
                 form.Show();
-                Scanne(form, "edStellplatzWagen", "W2");
+                Stand.Scan(form, "edStellplatzWagen", "W2");
                 Stand.Scan(form, "edArtikel", Stand.Feld<Stellplatzsumme>(form, "oStellplatzsummeAktuell").Artikel.Artkode);
                 string rest = Stand.Text(form, "edRestmenge");
                 Stand.Scan(form, "edMenge", Stand.Text(form, "edMenge"));
 
                 Stand.Scan(form, "edStellplatzZiel", "W1");
                 Assert.Equal("Stellplatz W1 nicht gefunden.", Stand.Text(form, "laInfo"));
-                Scanne(form, "edStellplatzZiel", "R-07-01");
+                Stand.Scan(form, "edStellplatzZiel", "R-07-01");
                 Assert.Equal("Stellplatz R-07-01 ist gesperrt.", Stand.Text(form, "laInfo"));
 
                 Assert.Equal(rest, Stand.Text(form, "edRestmenge"));
