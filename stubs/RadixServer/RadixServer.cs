@@ -22,6 +22,8 @@ namespace RadixServer
         readonly HttpListener listener = new HttpListener();
         readonly Dictionary<string, Service> services = new Dictionary<string, Service>(StringComparer.OrdinalIgnoreCase);
         readonly string dataFolder;
+        /// <summary>Request and response serializer of each proxy method, made at its first call.</summary>
+        readonly Dictionary<MethodInfo, XmlSerializer[]> serializers = new Dictionary<MethodInfo, XmlSerializer[]>();
 
         class Service
         {
@@ -103,15 +105,19 @@ namespace RadixServer
                 response.Add(Member(method.Name + "Result", method.ReturnType, method.ReturnTypeCustomAttributes));
             response.AddRange(parameters.Where(p => p.ParameterType.IsByRef).Select(p => Member(p.Name, p.ParameterType.GetElementType(), p)));
 
-            var importer = new XmlReflectionImporter();
-            bool wrapped = attribute.ParameterStyle != SoapParameterStyle.Bare;
-            XmlSerializer[] serializers = XmlSerializer.FromMappings(new XmlMapping[]
+            XmlSerializer[] serializers;
+            if (!this.serializers.TryGetValue(method, out serializers))
             {
-                importer.ImportMembersMapping(Name(attribute.RequestElementName, method.Name), attribute.RequestNamespace,
-                    inParameters.Select(p => Member(p.Name, p.ParameterType, p)).ToArray(), wrapped),
-                importer.ImportMembersMapping(Name(attribute.ResponseElementName, method.Name + "Response"), attribute.ResponseNamespace,
-                    response.ToArray(), wrapped)
-            });
+                var importer = new XmlReflectionImporter();
+                bool wrapped = attribute.ParameterStyle != SoapParameterStyle.Bare;
+                this.serializers[method] = serializers = XmlSerializer.FromMappings(new XmlMapping[]
+                {
+                    importer.ImportMembersMapping(Name(attribute.RequestElementName, method.Name), attribute.RequestNamespace,
+                        inParameters.Select(p => Member(p.Name, p.ParameterType, p)).ToArray(), wrapped),
+                    importer.ImportMembersMapping(Name(attribute.ResponseElementName, method.Name + "Response"), attribute.ResponseNamespace,
+                        response.ToArray(), wrapped)
+                });
+            }
 
             var request = new XmlDocument();
             request.Load(context.Request.InputStream);
