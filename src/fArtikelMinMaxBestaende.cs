@@ -189,7 +189,7 @@ namespace PocketGarbenixPDA
 
             // Puts the cursor in the article box so the first scan lands there. The designer's
             // Info colour on laInfo is then replaced with white.
-            edArtikelcode.Focus();
+            ActiveControl = edArtikelcode;
 
             this.laInfo.BackColor = System.Drawing.Color.White;
         }

@@ -177,7 +177,7 @@ namespace PocketGarbenixPDA
 			//
 			InitializeComponent();
 
-			edBarcode.Focus();
+			ActiveControl = edBarcode;
 			laInfo.BackColor = Color.White;
 		}
 

@@ -48,7 +48,7 @@ namespace PocketGarbenixPDA
             InitializeComponent();
 
             // Puts the cursor in the storage place field so the scan sequence starts there.
-            edStellplatz.Focus();
+            ActiveControl = edStellplatz;
         }
 
         /// <summary>

@@ -38,7 +38,7 @@ namespace PocketGarbenixPDA
             edKolli.Text = "";
             edTourenwagen.Text = "";
             edDokumentInfo.Text = "";
-            edEtikette.Focus();
+            ActiveControl = edEtikette;
             laInfo.Text = "Scan Etikette";
             laInfo.ForeColor = Color.Black;
             btBeenden.Enabled = true;

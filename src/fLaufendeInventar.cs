@@ -441,7 +441,7 @@ namespace PocketGarbenixPDA
             edStellplatz.Text = string.Empty;
             edMenge.Text = string.Empty;
 
-            edStellplatz.Focus();
+            ActiveControl = edStellplatz;
             laInfo.Text = "Stellplatz scannen";
             btSaveStellplatz.Text = "Speichern";
 

@@ -269,6 +269,7 @@ namespace PocketGarbenixPDA
             currentMenge = 0;
             internePositionen = new List<Positionen>();
             Reset();
+            ActiveControl = edStellplatz;
             RefreshTopViews();
         }
        

@@ -154,7 +154,7 @@ namespace PocketGarbenixPDA.Info
                 GetStellplatzInfo();
             }
 
-            edStellplatz.Focus();
+            ActiveControl = edStellplatz;
         }
 
         #endregion

@@ -125,7 +125,7 @@ namespace PocketGarbenixPDA.Info
         public fStellplatzInfo()
         {
             this.InitializeComponent();
-            this.edStellplatz.Focus();
+            this.ActiveControl = this.edStellplatz;
         }
 
         private void btBeenden_Click(object sender, EventArgs e)

@@ -28,7 +28,7 @@ namespace PocketGarbenixPDA.banko
             //
             InitializeComponent();
 
-            edArtikel.Focus();
+            ActiveControl = edArtikel;
         }
 
         private void btBeenden_Click_1(object sender, EventArgs e)

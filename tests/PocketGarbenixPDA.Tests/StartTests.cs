@@ -114,6 +114,34 @@ namespace PocketGarbenixPDA.Tests
         }
 
         [Fact]
+        public void JederScanScreenOeffnetMitDemFokusAufSeinemScanfeld()
+        {
+            using (new Stand())
+            {
+                var screens = new System.Tuple<System.Func<Form>, string>[]
+                {
+                    System.Tuple.Create<System.Func<Form>, string>(() => new Info.fStellplatzInfo(), "edStellplatz"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new Info.fMeineStellplatzInfo(), "edStellplatz"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new banko.fEinlagern(), "edArtikel"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new fArtikelMinMaxBestaende(), "edArtikelcode"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new fBarcodeToArtikel(), "edBarcode"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new fInternerGebrauch(), "edStellplatz"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new fLaufendeInventar(), "edStellplatz"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new fWarenAusgangEngros(), "edStellplatz"),
+                    System.Tuple.Create<System.Func<Form>, string>(() => new fKolloAufTourenwagen(), "edEtikette"),
+                };
+                foreach (var screen in screens)
+                    using (Form form = screen.Item1())
+                    {
+                        form.Show();
+                        Application.DoEvents();
+                        Assert.Equal(form.GetType().Name + "." + screen.Item2, form.GetType().Name + "." + form.ActiveControl.Name);
+                        Assert.True(Stand.Feld<Control>(form, screen.Item2).Focused, form.GetType().Name);
+                    }
+            }
+        }
+
+        [Fact]
         public void ServerNichtErreichbarZeigtFErrorUndEndet()
         {
             using (var stand = new Stand())
