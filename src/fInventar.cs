@@ -261,7 +261,7 @@ namespace PocketGarbenixPDA
             edMenge.Text = "";
             if (oLagerinventar.Depot != null)
             {
-                bMitStellplatz = !oLagerinventar.Depot.Depotinventarstellplatz;
+                bMitStellplatz = oLagerinventar.Depot.Depotinventarstellplatz;
             }
             else
             {

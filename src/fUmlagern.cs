@@ -308,7 +308,7 @@ namespace PocketGarbenixPDA
               strStandardDestinationDepo = liDepots.Where(q => q.Depotid == strDepoId).FirstOrDefault() == null ? "" : liDepots.Where(q => q.Depotid == strDepoId).FirstOrDefault().Depotkode.Trim();
               if (!string.IsNullOrEmpty(strStandardDestinationDepo))
               {
-                this.edZielDepot.SelectedIndex = this.edZielDepot.Items.IndexOf(strStandardDestinationDepo);
+                this.edQuellDepot.SelectedIndex = this.edQuellDepot.Items.IndexOf(strStandardDestinationDepo);
               }
             }
           }
@@ -515,6 +515,7 @@ namespace PocketGarbenixPDA
         if (string.IsNullOrEmpty(this.oSeriennummer.Snherstellerseriennummer) == true)
         {
           this.edSeriennummer.Text = "";
+          this.oSeriennummer = null;
           this.edSeriennummer.Focus();
           this.laInfo.Text = "Keine HerstellerSN hinterlegt";
         }

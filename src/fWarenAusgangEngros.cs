@@ -739,6 +739,7 @@ namespace PocketGarbenixPDA
                     }
                     else if (internePositionen.Select(q => q.liste.DokID).Contains(Ladeliste.DokID))
                     {
+                        edStellplatz.Text = "";
                         laInfo.Text = "Ladeliste bereits gescannt";
                     }
                     else

@@ -67,6 +67,38 @@ namespace PocketGarbenixPDA.Tests
         }
 
         [Fact]
+        public void UmlagernSetztDasUrsprungsdepotAlsVon()
+        {
+            using (var stand = new Stand())
+            {
+                stand.Server.Data.Einstellungen.Single(e => e.Label == "UmlagernOriginDepotId").Value = Aussen;
+                var f = new fUmlagern();
+                Assert.Equal("AUSSEN", Stand.Text(f, "edQuellDepot"));
+                Assert.Equal("LAGER", Stand.Text(f, "edZielDepot"));
+            }
+        }
+
+        [Fact]
+        public void UmlagernBuchtKeineSeriennummerOhneHerstellerSN()
+        {
+            using (var stand = new Stand())
+            {
+                var f = new fUmlagern();
+                Stand.Scan(f, "edStellplatz", "R-02-01");
+                Stand.Scan(f, "edArtikel", "4720");
+                Stand.Scan(f, "edSeriennummer", "SN-0002");
+                Assert.Equal("Keine HerstellerSN hinterlegt", Stand.Text(f, "laInfo"));
+                Stand.Scan(f, "edZielstellplatz", "R-01-02");
+                string meldung = null;
+                Stand.BeiDialogen(Stand.Meldung(t => meldung = t));
+                Stand.Scan(f, "edMenge", "1");
+                Assert.Equal("Seriennummer muss gescannt werden!", meldung);
+                Assert.Equal(1, Bestand(stand, Lager, "R-02-01", "4720", "SN-0002"));
+                Assert.Empty(stand.Server.Data.Buchungen);
+            }
+        }
+
+        [Fact]
         public void ZuWenigBestandWirdBeimUmlagernUndImStandInAbgewiesen()
         {
             using (var stand = new Stand())
@@ -200,6 +232,28 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal("SN-0001", Stand.Text(f, "edSeriennummer"));
                 Stand.Scan(f, "edMenge", "1");
                 Assert.Equal(new[] { "INV2: AUSSEN 4711 18", "INV1: R-02-01 4720/SN-0001 1" }, stand.Server.Data.Inventurzeilen);
+            }
+        }
+
+        [Fact]
+        public void InventarBuchtNachEinerSeriennummerDenNaechstenArtikelWieNachDemScanDesInventars()
+        {
+            using (var stand = new Stand())
+            {
+                var f = new fInventar();
+                Stand.Scan(f, "edInventarkode", "INV2");
+                Stand.Scan(f, "edArtikel", "SN-0003");
+                Stand.Scan(f, "edMenge", "1");
+                Stand.Scan(f, "edArtikel", "4712");
+                Stand.Scan(f, "edMenge", "3");
+
+                Stand.Scan(f, "edInventarkode", "INV1");
+                Stand.Scan(f, "edStellplatz", "R-02-01");
+                Stand.Scan(f, "edArtikel", "SN-0001");
+                Stand.Scan(f, "edMenge", "1");
+                Stand.Scan(f, "edArtikel", "4712");
+                Stand.Scan(f, "edMenge", "3");
+                Assert.Equal(new[] { "INV2: AUSSEN 4720/SN-0003 1", "INV2: AUSSEN 4712 3", "INV1: R-02-01 4720/SN-0001 1" }, stand.Server.Data.Inventurzeilen);
             }
         }
 

@@ -84,6 +84,17 @@ namespace PocketGarbenixPDA.Tests
         }
 
         [Fact]
+        public void NochmalGescannteLadelisteLeertDasFeldFuerDieNaechste()
+        {
+            using (new Stand())
+            {
+                var form = Warenausgang("0150000000LL01", "0150000000LL01");
+                Assert.Equal("Ladeliste bereits gescannt", Stand.Text(form, "laInfo"));
+                Assert.Equal("", Stand.Text(form, "edStellplatz"));
+            }
+        }
+
+        [Fact]
         public void FehlmengeFragtNachUndKorrigiertDenBestand()
         {
             using (var stand = new Stand())
