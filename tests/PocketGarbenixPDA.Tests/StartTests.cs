@@ -118,25 +118,25 @@ namespace PocketGarbenixPDA.Tests
         {
             using (new Stand())
             {
-                var screens = new System.Tuple<System.Func<Form>, string>[]
+                var screens = new System.Collections.Generic.Dictionary<System.Func<Form>, string>
                 {
-                    System.Tuple.Create<System.Func<Form>, string>(() => new Info.fStellplatzInfo(), "edStellplatz"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new Info.fMeineStellplatzInfo(), "edStellplatz"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new banko.fEinlagern(), "edArtikel"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new fArtikelMinMaxBestaende(), "edArtikelcode"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new fBarcodeToArtikel(), "edBarcode"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new fInternerGebrauch(), "edStellplatz"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new fLaufendeInventar(), "edStellplatz"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new fWarenAusgangEngros(), "edStellplatz"),
-                    System.Tuple.Create<System.Func<Form>, string>(() => new fKolloAufTourenwagen(), "edEtikette"),
+                    { () => new Info.fStellplatzInfo(), "edStellplatz" },
+                    { () => new Info.fMeineStellplatzInfo(), "edStellplatz" },
+                    { () => new banko.fEinlagern(), "edArtikel" },
+                    { () => new fArtikelMinMaxBestaende(), "edArtikelcode" },
+                    { () => new fBarcodeToArtikel(), "edBarcode" },
+                    { () => new fInternerGebrauch(), "edStellplatz" },
+                    { () => new fLaufendeInventar(), "edStellplatz" },
+                    { () => new fWarenAusgangEngros(), "edStellplatz" },
+                    { () => new fKolloAufTourenwagen(), "edEtikette" },
                 };
                 foreach (var screen in screens)
-                    using (Form form = screen.Item1())
+                    using (Form form = screen.Key())
                     {
                         form.Show();
                         Application.DoEvents();
-                        Assert.Equal(form.GetType().Name + "." + screen.Item2, form.GetType().Name + "." + form.ActiveControl.Name);
-                        Assert.True(Stand.Feld<Control>(form, screen.Item2).Focused, form.GetType().Name);
+                        Assert.Equal(form.GetType().Name + "." + screen.Value, form.GetType().Name + "." + form.ActiveControl.Name);
+                        Assert.True(Stand.Feld<Control>(form, screen.Value).Focused, form.GetType().Name);
                     }
             }
         }
