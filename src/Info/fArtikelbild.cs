@@ -128,6 +128,10 @@ namespace PocketGarbenixPDA.Info
         {
             if (disposing)
             {
+                if (artikelbild != null && artikelbild.Image != null)
+                {
+                    artikelbild.Image.Dispose();
+                }
                 if (components != null)
                 {
                     components.Dispose();
@@ -165,7 +169,7 @@ namespace PocketGarbenixPDA.Info
                    
             WebRequest wrrequest = WebRequest.Create(strExeAdr);
 
-            WebResponse wrresponse;
+            WebResponse wrresponse = null;
             System.IO.Stream sresponse;
 
             System.Drawing.Bitmap oBitmap;
@@ -190,6 +194,8 @@ namespace PocketGarbenixPDA.Info
                 // The cursor is reset here too, since an exception thrown by GetResponse skips the
                 // reset in the try block.
                 Cursor.Current = Cursors.Default;
+                if (wrresponse != null)
+                    wrresponse.Close();
                 MessageBox.Show(String.Format("Bild konnte nicht geladen werden! Fehler:{0}", ex.Message));
                 return;
             }
