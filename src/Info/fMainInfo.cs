@@ -125,18 +125,21 @@ namespace PocketGarbenixPDA.Info
 		{
 			fArtikelInfo f = new fArtikelInfo("", false, true);
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void button2_Click_1(object sender, System.EventArgs e)
 		{
 			fStellplatzInfo f = new fStellplatzInfo();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void button3_Click(object sender, System.EventArgs e)
 		{
 			fMeineStellplatzInfo f = new fMeineStellplatzInfo();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void btClose_Click(object sender, System.EventArgs e)
