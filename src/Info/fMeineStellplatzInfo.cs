@@ -205,7 +205,8 @@ namespace PocketGarbenixPDA.Info
 
             if (result.ResultOK == false)
             {
-                laInfo.Text = result.Errormessage.FirstOrDefault(q => q.Language == "DE").Message.Trim();
+                var oMeldung = result.Errormessage.FirstOrDefault(q => q.Language == "DE") ?? result.Errormessage.FirstOrDefault();
+                laInfo.Text = oMeldung == null ? String.Empty : oMeldung.Message.Trim();
                 return;
             }
 
