@@ -139,12 +139,19 @@ namespace PocketGarbenixPDA.Info
             if (PocketGarbenixPDA.Helper.edStellplatz_KeyPress(edStellplatz, e, laInfo, edStellplatz, "", "0150000000002N",  out this.oStellplatz))
             {
                 System.Windows.Forms.Cursor.Current = Cursors.WaitCursor;
-                 PocketGarbenixPDA.AcsRadixLagerService.ServiceResult oServiceResult = PocketGarbenixTechnik.oLagerService.GetStellplatzsummedetail("", this.oStellplatz.Stplid, "", "",1, true, out this.liStellplatzsummen);
-             
-                System.Windows.Forms.Cursor.Current = Cursors.Default;
+                PocketGarbenixPDA.AcsRadixLagerService.ServiceResult oServiceResult;
+                try
+                {
+                    oServiceResult = PocketGarbenixTechnik.oLagerService.GetStellplatzsummedetail("", this.oStellplatz.Stplid, "", "",1, true, out this.liStellplatzsummen);
+                }
+                finally
+                {
+                    System.Windows.Forms.Cursor.Current = Cursors.Default;
+                }
                 if (!oServiceResult.ResultOK)
                 {
-                    this.laInfo.Text = oServiceResult.Errormessage.FirstOrDefault(q => q.Language == "DE").Message.Trim();
+                    var oMsg = oServiceResult.Errormessage.FirstOrDefault(q => q.Language == "DE") ?? oServiceResult.Errormessage.FirstOrDefault();
+                    this.laInfo.Text = (oMsg != null && oMsg.Message != null) ? oMsg.Message.Trim() : "";
                 }
                 else
                 {
