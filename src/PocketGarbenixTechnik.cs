@@ -25,9 +25,9 @@ namespace PocketGarbenixPDA
             this.WebService = Config.ReadConfig("Server", "WebServiceAdresse");
             try
             {
-                this.Timeout = int.Parse(Config.ReadConfig("Server", "WebServiceTimeOut"));
                 this.User = Config.ReadConfig("Server", "WebServicePDAUser", "");
                 this.Password = Config.ReadConfig("Server", "WebServicePDAPassword", "");
+                this.Timeout = int.Parse(Config.ReadConfig("Server", "WebServiceTimeOut"));
             }
             catch
             {
@@ -105,7 +105,8 @@ namespace PocketGarbenixPDA
         {
             if (!string.IsNullOrEmpty(inResult.Exceptionmessage))
                 return "Exception: " + inResult.Exceptionmessage;
-            return ((IEnumerable<IErrormessage>)inResult.ErrorMessage).FirstOrDefault<IErrormessage>().Message;
+            IErrormessage oError = ((IEnumerable<IErrormessage>)inResult.ErrorMessage).FirstOrDefault<IErrormessage>();
+            return oError != null ? oError.Message : string.Empty;
         }
 
         public static AcsRadixBenutzerService.BenutzerService oBenutzerService
