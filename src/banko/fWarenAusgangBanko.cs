@@ -276,7 +276,7 @@ namespace PocketGarbenixPDA.banko
         private void btWeiter_Click(object sender, EventArgs e)
         {
             this.iPosition++;
-            if (this.iPosition >= this.liKundenArtikelListen.Count<KundenArtikelListenZeileFuerPDA>())
+            if ((this.liKundenArtikelListen == null) || (this.iPosition >= this.liKundenArtikelListen.Count<KundenArtikelListenZeileFuerPDA>()))
             {
                 this.InitForm();
             }
@@ -418,7 +418,7 @@ namespace PocketGarbenixPDA.banko
                 }
                 else
                 {
-                    this.edArtikelWarenkorb2.Text = string.Format("{0} {1}", this.oKundenArtikelListenZeile.Stlpmenge, str);
+                    this.edArtikelWarenkorb2.Text = string.Format("{0} {1}", this.oKundenArtikelListenZeile.Menge, str);
                 }
                 if (!string.IsNullOrEmpty(this.oKundenArtikelListenZeile.Artmodell))
                 {
@@ -467,7 +467,17 @@ namespace PocketGarbenixPDA.banko
                 {
                     this.oSeriennummer = null;
                 }
-                double dblMenge = Math.Round(Convert.ToDouble(this.edMenge.Text), 2);
+                double dblMenge;
+                try
+                {
+                    dblMenge = Math.Round(Convert.ToDouble(this.edMenge.Text), 2);
+                }
+                catch (FormatException)
+                {
+                    MessageBox.Show("Menge muss eingegeben werden!");
+                    this.edMenge.Focus();
+                    return;
+                }
                 string snid = "";
                 if (this.oSeriennummer != null)
                 {
