@@ -221,8 +221,10 @@ namespace PocketGarbenixPDA.banko
             // Hier starten wir den Ausgang
             if (liWarenkorb != null && liWarenkorb.ToList().Count > 0)
             {
-                var _Form = new fWarenAusgangBankoInternetWarenkorb();
-                _Form.ShowDialog();
+                using (var _Form = new fWarenAusgangBankoInternetWarenkorb())
+                {
+                    _Form.ShowDialog();
+                }
 
                 // Unbinding first means the grid stays empty, instead of showing stale rows, if
                 // the reload after the issue dialog fails.
