@@ -213,16 +213,29 @@ namespace PocketGarbenixPDA
 
             double mengemin = 0;
 
-            if (!string.IsNullOrEmpty(edMengeMin.Text))
-            {
-                mengemin = Convert.ToDouble(this.edMengeMin.Text);
-            }
-
             double mengemax = 0;
 
-            if (!string.IsNullOrEmpty(edMengeMax.Text))
+            try
             {
-                mengemax = Convert.ToDouble(this.edMengeMax.Text);
+                if (!string.IsNullOrEmpty(edMengeMin.Text))
+                {
+                    mengemin = Convert.ToDouble(this.edMengeMin.Text);
+                }
+
+                if (!string.IsNullOrEmpty(edMengeMax.Text))
+                {
+                    mengemax = Convert.ToDouble(this.edMengeMax.Text);
+                }
+            }
+            catch (FormatException)
+            {
+                this.laInfo.Text = "Ungültige Menge";
+                return;
+            }
+            catch (OverflowException)
+            {
+                this.laInfo.Text = "Ungültige Menge";
+                return;
             }
 
             System.Windows.Forms.Cursor.Current = System.Windows.Forms.Cursors.WaitCursor;
@@ -317,8 +330,10 @@ namespace PocketGarbenixPDA
             // The trimmed article code is passed to the details dialog, which runs modally.
             if (oArtikel != null)
             {
-                PocketGarbenixPDA.Info.fArtikelInfo oArtikelInfo = new PocketGarbenixPDA.Info.fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
-                oArtikelInfo.ShowDialog();
+                using (PocketGarbenixPDA.Info.fArtikelInfo oArtikelInfo = new PocketGarbenixPDA.Info.fArtikelInfo(oArtikel.Artkode.Trim(), true, false))
+                {
+                    oArtikelInfo.ShowDialog();
+                }
             }
         }
     }
