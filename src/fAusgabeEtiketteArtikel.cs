@@ -152,8 +152,8 @@ namespace PocketGarbenixPDA
                 return;
             }
 
-            // A count of 0 returns silently, without a message and without calling the service.
-            if (iEtiketten == 0)
+            // A count of 0 or less returns silently, without a message and without calling the service.
+            if (iEtiketten <= 0)
                 return;
             
             
@@ -219,6 +219,7 @@ namespace PocketGarbenixPDA
             {
                 fArtikelInfo frm = new fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
 
