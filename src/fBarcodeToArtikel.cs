@@ -243,7 +243,7 @@ namespace PocketGarbenixPDA
 			PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer SN;
 			if (Helper.edArtikel_KeyPress(edArtikelcode2, null, e, laInfo, null, null, true, out oArtikel2,out SN))
 			{
-				if (oArtikel1.Artid.Trim() != oArtikel2.Artid.Trim())
+				if (oArtikel1 == null || oArtikel1.Artid.Trim() != oArtikel2.Artid.Trim())
 				{
 					edArtikelcode2.Focus();
 					laInfo.Text = "Artikel unterschiedlich";
@@ -287,6 +287,7 @@ namespace PocketGarbenixPDA
 			{
 				PocketGarbenixPDA.Info.fArtikelInfo artinfo = new PocketGarbenixPDA.Info.fArtikelInfo(a.Artkode.Trim(), true, false);
 				artinfo.ShowDialog();
+				artinfo.Dispose();
 			}
 		}
 
