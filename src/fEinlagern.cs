@@ -162,6 +162,7 @@ namespace PocketGarbenixPDA
             Cursor.Current = Cursors.Default;
 
             var sStellplatzID_HD = "";
+            this.edHaputStellplatz.Text = "";
             if (r.ResultOK && oStellplatz_HD != null)
             {
                 this.edHaputStellplatz.Text = oStellplatz_HD.Stplkode.Trim();
@@ -194,6 +195,10 @@ namespace PocketGarbenixPDA
 
         private void edStellplatz_KeyPress(object sender, KeyPressEventArgs e)
         {
+            if (oDepot == null)
+            {
+                return;
+            }
             bool ok = Helper.edStellplatz_KeyPress(edStellplatz, e, laInfo, edMenge, null, oDepot.Depotid, out oStellplatz);
         }
 
@@ -254,7 +259,17 @@ namespace PocketGarbenixPDA
             var orgindepotid = Helper.getValueFromConfiguration("EinlagernOriginDepotId");
             var orginstplid = Helper.getValueFromConfiguration("EinlagernOriginStplId");
             var msg = "";
-            var verfuegbar = Helper.CheckVerfuegbarkeit(orgindepotid, orginstplid, oArtikel.Artid, oSeriennummer==null?"":oSeriennummer.Snid, Double.Parse(edMenge.Text), false, out msg);
+            double menge;
+            try
+            {
+                menge = Double.Parse(edMenge.Text);
+            }
+            catch (Exception)
+            {
+                MessageBox.Show("Menge ungültig!");
+                return;
+            }
+            var verfuegbar = Helper.CheckVerfuegbarkeit(orgindepotid, orginstplid, oArtikel.Artid, oSeriennummer==null?"":oSeriennummer.Snid, menge, false, out msg);
             if (!verfuegbar)
             {
                 laInfo.Text = msg;

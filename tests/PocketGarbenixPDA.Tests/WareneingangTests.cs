@@ -33,6 +33,11 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal(new[] { "R-01-02" }, ((List<Stellplatz>)Stand.Feld<DataGrid>(form, "dgStellplaetze").DataSource).Select(s => s.Stplkode));
 
                 Stand.Scan(form, "edStellplatz", "R-03-01");
+                string meldung = null;
+                Stand.BeiDialogen(Stand.Meldung(t => meldung = t));
+                Stand.Klick(form, "btToggle");
+                Assert.Equal("Menge ungültig!", meldung);
+                Assert.Empty(stand.Server.Data.Buchungen);
                 Stand.Feld<TextBox>(form, "edMenge").Text = "2";
                 Stand.Klick(form, "btToggle");
 
