@@ -191,6 +191,7 @@ namespace PocketGarbenixPDA
                         bNeuPositioniert = false;
                         break;
                     }
+                    oStellplatzsummeAktuell = null;
                     iPosition++;
                 }
             }
@@ -280,7 +281,17 @@ namespace PocketGarbenixPDA
 
 
             String strInfo = "";
-            Boolean bOK = Helper.CheckVerfuegbarkeit(oStellplatzWagen.Depotid, oStellplatzWagen.Stplid, oArtikel.Artid, (oSeriennummer != null) ? oSeriennummer.Snid : "", Convert.ToDouble(this.edMenge.Text), false, out strInfo);
+            Double dMengeEingabe;
+            try
+            {
+                dMengeEingabe = Convert.ToDouble(this.edMenge.Text);
+            }
+            catch (FormatException)
+            {
+                MessageBox.Show("Menge muss eingegeben werden!");
+                return;
+            }
+            Boolean bOK = Helper.CheckVerfuegbarkeit(oStellplatzWagen.Depotid, oStellplatzWagen.Stplid, oArtikel.Artid, (oSeriennummer != null) ? oSeriennummer.Snid : "", dMengeEingabe, false, out strInfo);
 
             if (!bOK)
             {
@@ -352,6 +363,13 @@ namespace PocketGarbenixPDA
         {
             if (Helper.edArtikel_KeyPress(edArtikel, edSeriennummer, e, laInfo, null, null, true, out oArtikel, out oSeriennummer))
             {
+                if (oStellplatzsummeAktuell == null)
+                {
+                    oArtikel = null;
+                    laInfo.Text = "Stellplatz Wagen muss gescannt werden!";
+                    edStellplatzWagen.Focus();
+                    return;
+                }
                 if (oArtikel.Artid != oStellplatzsummeAktuell.Artikel.Artid)
                 {
                     Stellplatzsumme oStellplatzsumme = liStellplatzsumme.Where(q => q.Artikel.Artid == oArtikel.Artid).FirstOrDefault();
