@@ -13,6 +13,7 @@ namespace PocketGarbenixPDA
         public double mengeErfasst;
         public bool artikelMitSeriennummer;
         double mengeStellplatz;
+        bool mengeStellplatzBekannt;
         public PocketGarbenixPDA.AcsRadixLagerService.Stellplatz oStellplatz;
 
         public string aufbewid;
@@ -44,6 +45,7 @@ namespace PocketGarbenixPDA
             }
 
             this.mengeStellplatz = 0;
+            this.mengeStellplatzBekannt = false;
 
             Cursor.Current = Cursors.WaitCursor;
 
@@ -58,6 +60,7 @@ namespace PocketGarbenixPDA
             else
             {
                 this.mengeStellplatz = stellplatzsumme.Menge;
+                this.mengeStellplatzBekannt = true;
             }
 
             this.leMengeStellplatz.Text = string.Format("{0} {1}", this.mengeStellplatz.ToString(), this.masseinheit);
@@ -66,7 +69,7 @@ namespace PocketGarbenixPDA
             {
                 this.meText.Text = "Meldung in Radix für Fehbestand wird erstellt!";
             }
-            else if (this.mengeKommissioniert + this.mengeErfasst == this.mengeStellplatz)
+            else if ((decimal)this.mengeKommissioniert + (decimal)this.mengeErfasst == (decimal)this.mengeStellplatz)
             {
                 this.meText.Text = "Keine Korrekturbuchung notwendig.";
             }
@@ -92,7 +95,11 @@ namespace PocketGarbenixPDA
                     return;
                 }
             }
-            else if (this.mengeKommissioniert + this.mengeErfasst != this.mengeStellplatz)
+            else if (!this.mengeStellplatzBekannt)
+            {
+                return;
+            }
+            else if ((decimal)this.mengeKommissioniert + (decimal)this.mengeErfasst != (decimal)this.mengeStellplatz)
             {
                 PocketGarbenixPDA.AcsRadixGarbenixService.UserContext userContext = PocketGarbenixTechnik.GetUserContextGarbenix();
 
