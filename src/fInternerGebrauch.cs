@@ -18,7 +18,8 @@ namespace PocketGarbenixPDA
     public class fInternerGebrauch : Form
     {
         /// <summary>
-        /// Set only through the out parameters of the Helper scan calls, and read by Umbuchen and
+        /// Set through the out parameters of the Helper scan calls, cleared after a successful
+        /// booking, and read by Umbuchen and
         /// btArtikel_Click; because out arguments are always assigned, every key press in the
         /// article box overwrites this field and oSeriennummer.
         /// </summary>
@@ -172,8 +173,11 @@ namespace PocketGarbenixPDA
                 laInfo, out oLagerbewegung))
             {
                 
-                // Only the text boxes are cleared, and the scan fields keep their objects until
-                // the next scan; a failed booking leaves every input as it was.
+                // The text boxes and the scanned objects are cleared; a failed booking leaves
+                // every input as it was.
+                oArtikel = null;
+                oStellplatz = null;
+                oSeriennummer = null;
                 edArtikel.Text = "";
                 edSeriennummer.Text = "";
 
@@ -214,6 +218,7 @@ namespace PocketGarbenixPDA
             {
                 fArtikelInfo frm = new fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 frm.ShowDialog();
+                frm.Dispose();
             }
         }
 

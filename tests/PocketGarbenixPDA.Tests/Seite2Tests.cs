@@ -171,6 +171,13 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal("OK", Stand.Text(f, "laInfo"));
                 Assert.Equal(18, Bestand(stand, Lager, "R-01-01", "4711"));
                 Assert.Equal(2, Bestand(stand, Intern, "VERBRAUCH", "4711"));
+
+                // A second Start with only a new quantity books nothing: the scans went with the booking.
+                string meldung = null;
+                Stand.BeiDialogen(Stand.Meldung(t => meldung = t));
+                Stand.Scan(f, "edMenge", "2");
+                Assert.Equal("Artikel muss gescannt werden!", meldung);
+                Assert.Equal(18, Bestand(stand, Lager, "R-01-01", "4711"));
             }
         }
 
