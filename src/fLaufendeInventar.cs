@@ -327,9 +327,10 @@ namespace PocketGarbenixPDA
             // box does nothing.
             if (Helper.GoToNextField(e))
             {
-                if (edMenge.Text != "")
+                decimal menge;
+                if (edMenge.Text != "" && ParseMenge(out menge))
                 {
-                    SetMenge(Convert.ToDecimal(edMenge.Text));
+                    SetMenge(menge);
                 }
             }
          }
@@ -407,10 +408,25 @@ namespace PocketGarbenixPDA
         /// </summary>
         private void btSaveStellplatz_Click(object sender, EventArgs e)
         {
-            if (!string.IsNullOrEmpty(edMenge.Text))
+            decimal menge;
+            if (!string.IsNullOrEmpty(edMenge.Text) && ParseMenge(out menge))
             {
-                SetMenge(Convert.ToDecimal(edMenge.Text));
+                SetMenge(menge);
             }
+        }
+
+        private bool ParseMenge(out decimal menge)
+        {
+            menge = 0;
+            try
+            {
+                menge = Convert.ToDecimal(edMenge.Text);
+                return true;
+            }
+            catch (FormatException) { }
+            catch (OverflowException) { }
+            MessageBox.Show("Menge eingeben!");
+            return false;
         }
 
         private void InitializeArtikel()
