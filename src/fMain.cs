@@ -28,11 +28,13 @@ namespace PocketGarbenixPDA
             if (string.IsNullOrEmpty(PocketGarbenixTechnik.Settings.WebService))
             {
                 // Config Dialog anzeigen - Verbindung/Service-Einstellungen
-                fConfig fConfig = new fConfig();
-                if (fConfig.ShowDialog() != DialogResult.OK)
+                using (fConfig fConfig = new fConfig())
                 {
-                    Application.Exit();
-                    return;
+                    if (fConfig.ShowDialog() != DialogResult.OK)
+                    {
+                        Application.Exit();
+                        return;
+                    }
                 }
             }
 
@@ -40,11 +42,13 @@ namespace PocketGarbenixPDA
             string sErrorText = "";
             string sErrorTextDetail = "";
 
-            fLogin oForm_PWEingabe = new fLogin();
-            if (oForm_PWEingabe.ShowDialog() != DialogResult.OK)
+            using (fLogin oForm_PWEingabe = new fLogin())
             {
-                Application.Exit();
-                return;
+                if (oForm_PWEingabe.ShowDialog() != DialogResult.OK)
+                {
+                    Application.Exit();
+                    return;
+                }
             }
             // Wenn eine leere UserContext.UserID zurückgegeben wird, wurde der Login-Dialog über "Beenden" verlassen
             if (String.IsNullOrEmpty(PocketGarbenixTechnik.Settings.UserContext.UserID))
@@ -81,13 +85,15 @@ namespace PocketGarbenixPDA
                         MessageBox.Show(PocketGarbenixTechnik.GetErrorFromServiceResult(oResultService));
 
                         // Config Dialog anzeigen - Verbindung/Service-Einstellungen
-                        fConfig fConfig = new fConfig();
-                        if (fConfig.ShowDialog() != DialogResult.OK)
+                        using (fConfig fConfig = new fConfig())
                         {
-                            Application.Exit();
-                            return;
-                        } else
-                             oResultService = PocketGarbenixTechnik.oBenutzerService.GetBenutzer(PocketGarbenixTechnik.Settings.UserContext.UserCode, out oBenutzer);
+                            if (fConfig.ShowDialog() != DialogResult.OK)
+                            {
+                                Application.Exit();
+                                return;
+                            } else
+                                 oResultService = PocketGarbenixTechnik.oBenutzerService.GetBenutzer(PocketGarbenixTechnik.Settings.UserContext.UserCode, out oBenutzer);
+                        }
                     }
                     sVersion_Benutzer = string.Format(@"{0} - {1}", sVersion_Benutzer, oBenutzer.Name);
                 }
@@ -129,36 +135,42 @@ namespace PocketGarbenixPDA
         {
             fMainLager oForm = new fMainLager();
             oForm.ShowDialog();
+            oForm.Dispose();
         }
 
         private void btnWarenausgang_Click(object sender, EventArgs e)
         {
             fWarenAusgangEngros oForm = new fWarenAusgangEngros();
             oForm.ShowDialog();
+            oForm.Dispose();
         }
 
         private void btnWareneingang_Click(object sender, EventArgs e)
         {
             fMainWareneingang oForm = new fMainWareneingang();
             oForm.ShowDialog();
+            oForm.Dispose();
         }
 
         private void btnInfo_Click(object sender, EventArgs e)
         {
             fMainInfo oForm = new fMainInfo();
             oForm.ShowDialog();
+            oForm.Dispose();
         }
 
         private void btnSeite2_Click(object sender, EventArgs e)
         {
             fMain2 oForm = new fMain2();
             oForm.ShowDialog();
+            oForm.Dispose();
         }
 
         private void btnKolloAufTourenwagen_Click(object sender, EventArgs e)
         {
             fKolloAufTourenwagen oForm = new fKolloAufTourenwagen();
             oForm.ShowDialog();
+            oForm.Dispose();
         }
 
         public class TrustAllCertificatePolicy : System.Net.ICertificatePolicy
