@@ -281,8 +281,8 @@ namespace PocketGarbenixPDA
               this.edZielDepot.Items.Add(strDepotkode);
             }
           }
-          this.edQuellDepot.SelectedIndex = 0;
-          this.edZielDepot.SelectedIndex = 0;
+          this.edQuellDepot.SelectedIndex = this.edQuellDepot.Items.Count > 0 ? 0 : -1;
+          this.edZielDepot.SelectedIndex = this.edZielDepot.Items.Count > 0 ? 0 : -1;
 
 
           if (string.IsNullOrEmpty(Helper.getValueFromConfiguration("UmlagernVorschlagTargetDepotId")))
@@ -683,6 +683,7 @@ namespace PocketGarbenixPDA
       {
         Info.fArtikelInfo oInfo = new Info.fArtikelInfo(this.oArtikel.Artkode.Trim(), true, false);
         oInfo.ShowDialog();
+        oInfo.Dispose();
       }
     }
 
