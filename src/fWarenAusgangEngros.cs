@@ -512,7 +512,18 @@ namespace PocketGarbenixPDA
             {
                 edMenge.Text = "0";
             }
-            double eMenge = Math.Round(Convert.ToDouble(edMenge.Text), 2);
+            double eMenge;
+            try
+            {
+                eMenge = Math.Round(Convert.ToDouble(edMenge.Text), 2);
+            }
+            catch (FormatException)
+            {
+                laInfo.Text = "Menge ungültig";
+                laInfo.BackColor = System.Drawing.Color.Red;
+                edMenge.Focus();
+                return;
+            }
 
             var pos = internePositionen.FirstOrDefault(q => q.position == currentPosition);
 
@@ -521,7 +532,12 @@ namespace PocketGarbenixPDA
             {
                 if (eMenge != 0)
                 {
-                    pos.menge = Math.Max((pos.menge - eMenge), 0.0);
+                    double eMengeUmgerechnet = eMenge;
+                    if (Math.Round(oArtikel.Vkumrechnung, 2) != 0)
+                    {
+                        eMengeUmgerechnet = Math.Round(eMenge * oArtikel.Vkumrechnung, 2);
+                    }
+                    pos.menge = Math.Max((pos.menge - eMengeUmgerechnet), 0.0);
                 }
                 else
                 {
@@ -819,7 +835,7 @@ namespace PocketGarbenixPDA
         {
             if (Helper.edArtikel_KeyPress(edArtikel, edSeriennummer, e, laInfo, null, null, true, out oArtikel, out oSeriennummer))
             {
-                if (oArtikel.Artid != currentPosition.ArtID)
+                if (currentPosition == null || oArtikel.Artid != currentPosition.ArtID)
                 {
                     laInfo.Text = "Artikel stimmt nicht überein";
                     laInfo.BackColor = System.Drawing.Color.Red;
