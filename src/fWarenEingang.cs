@@ -118,6 +118,11 @@ namespace PocketGarbenixPDA {
             Speichern();
         }
         private void Speichern() {
+            if (oSeriennummer == null) {
+                edGarbenixSeriennummer.Focus();
+                laInfo.Text = "Garbenix SN scannen oder eingeben";
+                return;
+            }
             ServiceResult r = PocketGarbenixTechnik.oStammdatenService.SetHerstellerSeriennummerInSeriennumer(oSeriennummer.Snid, edHerstellerSeriennummer.Text);
             if (r.ResultOK) {
                 edGarbenixSeriennummer.Focus();
