@@ -637,7 +637,7 @@ namespace PocketGarbenixPDA
       Cursor.Current = Cursors.Default;
       if (serviceResult.ResultOK)
         return true;
-      ((Control) laInfo).Text = serviceResult.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixLagerService.Errormessage, bool>) (q => q.Language == "DE")).Message;
+      ((Control) laInfo).Text = ((Helper.ServiceResult) serviceResult).Message;
       return false;
     }
 

@@ -128,7 +128,7 @@ namespace PocketGarbenixPDA
                 Cursor.Current = Cursors.Default;
                 if (!liResult.ResultOK)
                 {
-                    laInfo.Text = liResult.Errormessage.Where(q => q.Language == "DE").FirstOrDefault().Message;
+                    laInfo.Text = ((Helper.ServiceResult)liResult).Message;
                     edStellplatzWagen.SelectAll();
                     edStellplatzWagen.Focus();
                     return;

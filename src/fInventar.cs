@@ -229,7 +229,8 @@ namespace PocketGarbenixPDA
                 }
                 else
                 {
-                    sWarnung = oResult.Errormessage.FirstOrDefault(q => q.Language.ToUpper().StartsWith("DE")).Message;
+                    var oMeldung = oResult.Errormessage.FirstOrDefault(q => q.Language.ToUpper().StartsWith("DE")) ?? oResult.Errormessage.FirstOrDefault();
+                    sWarnung = oMeldung == null ? String.Empty : oMeldung.Message;
                     laInfo.Text = sWarnung;
                 }
             }

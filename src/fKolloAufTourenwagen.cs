@@ -78,7 +78,7 @@ namespace PocketGarbenixPDA
 
                                 if (!res.ResultOK)
                                 {
-                                    result += res.Errormessage.FirstOrDefault(q => q.Language == "DE").Message;
+                                    result += ((Helper.ServiceResult)res).Message;
                                     zftyp = Zusatzfeldertyp.DokScanKolloAufTourenwagenError;
                                 }
                             }
@@ -108,7 +108,7 @@ namespace PocketGarbenixPDA
                             Cursor.Current = Cursors.Default;
                             if (!_res.ResultOK)
                             {
-                                MessageBox.Show(_res.Errormessage.FirstOrDefault(q => q.Language == "DE").Message);
+                                MessageBox.Show(((Helper.ServiceResult)_res).Message);
                             }
                             if(zftyp == Zusatzfeldertyp.DokScanKolloAufTourenwagenError)
                             {
@@ -131,7 +131,7 @@ namespace PocketGarbenixPDA
                             Cursor.Current = Cursors.Default;
                             if (!res.ResultOK)
                             {
-                                MessageBox.Show(res.Errormessage.FirstOrDefault(q => q.Language == "DE").Message);
+                                MessageBox.Show(((Helper.ServiceResult)res).Message);
                             }
                         }
                     }

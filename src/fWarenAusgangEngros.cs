@@ -751,7 +751,7 @@ namespace PocketGarbenixPDA
                     {
                         edStellplatz.Text = "";
                         edStellplatz.Focus();
-                        laInfo.Text = result.Errormessage.FirstOrDefault(q => q.Language == "DE").Message;
+                        laInfo.Text = ((Helper.ServiceResult)result).Message;
                     }
                     else if (internePositionen.Select(q => q.liste.DokID).Contains(Ladeliste.DokID))
                     {

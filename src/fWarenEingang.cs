@@ -133,7 +133,7 @@ namespace PocketGarbenixPDA {
                 laInfo.Text = "Speichern erfolgreich. Garbenix SN scannen oder eingeben";
             }
             else {
-                laInfo.Text = r.Errormessage.FirstOrDefault(q => q.Language == "DE").Message;
+                laInfo.Text = ((Helper.ServiceResult)r).Message;
                 edHerstellerSeriennummer2.Text = "";
                 edHerstellerSeriennummer2.Focus();
             }
