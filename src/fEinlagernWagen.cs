@@ -79,6 +79,13 @@ namespace PocketGarbenixPDA
                 return;
             }
 
+            decimal decMengeCheck;
+            if (!decimal.TryParse(edMenge.Text, out decMengeCheck))
+            {
+                MessageBox.Show("Menge muss eingegeben werden!");
+                return;
+            }
+
             var orgindepotid = Helper.getValueFromConfiguration("EinlagernOriginDepotId");
             var orginstplid = Helper.getValueFromConfiguration("EinlagernOriginStplId");
             var msg = "";

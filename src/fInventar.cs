@@ -154,12 +154,13 @@ namespace PocketGarbenixPDA
                 return;
             }
 
-            if (string.IsNullOrEmpty(edMenge.Text))
+            Decimal dMenge;
+            if (!Decimal.TryParse(edMenge.Text, out dMenge))
             {
                 return;
             }
 
-            Decimal dMenge = Math.Round(Convert.ToDecimal(edMenge.Text), 2);
+            dMenge = Math.Round(dMenge, 2);
 
             if (oLagerinventar.Depot != null)
             {

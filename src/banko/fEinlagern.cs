@@ -153,6 +153,13 @@ namespace PocketGarbenixPDA.banko
                 }
             }
 
+            decimal decMengeCheck;
+            if (!decimal.TryParse(edMenge.Text, out decMengeCheck))
+            {
+                MessageBox.Show("Menge muss eingegeben werden!");
+                return;
+            }
+
             string sErrorMsg = "";
             bool bOk = Helper.CheckVerfuegbarkeit(oBenutzerStellplatz.Depotid,
                                                 oBenutzerStellplatz.Stplid,
