@@ -62,7 +62,7 @@ namespace PocketGarbenixPDA
                     }
                 }
 
-                edDepot.SelectedIndex = 0;
+                edDepot.SelectedIndex = edDepot.Items.Count > 0 ? 0 : -1;
                 //default Umlagerdepot
                 Cursor.Current = Cursors.WaitCursor;
                 var depotId = Helper.getValueFromConfiguration("UmlagernOriginDepotId");
