@@ -77,6 +77,7 @@ namespace PocketGarbenixPDA
             AdresseUebernehmen();
             fVerbindungstest f = new fVerbindungstest();
             f.ShowDialog();
+            f.Dispose();
         }
 
         protected override void Dispose(bool disposing)

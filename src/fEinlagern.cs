@@ -360,6 +360,7 @@ namespace PocketGarbenixPDA
             }
             f.bCloseAfterPrint = true;
             f.ShowDialog();
+            f.Dispose();
 
         }
 
@@ -369,6 +370,7 @@ namespace PocketGarbenixPDA
             {
                 fArtikelInfo f = new fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 f.ShowDialog();
+                f.Dispose();
             }
         }
 

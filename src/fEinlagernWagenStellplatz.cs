@@ -472,6 +472,7 @@ namespace PocketGarbenixPDA
             {
                 PocketGarbenixPDA.Info.fArtikelInfo oForm = new Info.fArtikelInfo(oStellplatzsummeAktuell.Artikel.Artkode.Trim(), true, false);
                 oForm.ShowDialog();
+                oForm.Dispose();
             }
         }
 

@@ -305,6 +305,7 @@ namespace PocketGarbenixPDA
             {
                 PocketGarbenixPDA.Info.fArtikelInfo fArtInfo = new PocketGarbenixPDA.Info.fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 fArtInfo.ShowDialog();
+                fArtInfo.Dispose();
             }
         }
     }

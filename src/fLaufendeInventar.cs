@@ -473,6 +473,7 @@ namespace PocketGarbenixPDA
             {
                 PocketGarbenixPDA.Info.fArtikelInfo f = new PocketGarbenixPDA.Info.fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 f.ShowDialog();
+                f.Dispose();
             }
         }
 

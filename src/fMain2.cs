@@ -40,6 +40,7 @@ namespace PocketGarbenixPDA
 		{
 			fUmlagern f = new fUmlagern();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void btClose_Click(object sender, System.EventArgs e)
@@ -51,18 +52,21 @@ namespace PocketGarbenixPDA
 		{
 			fBarcodeToArtikel f = new fBarcodeToArtikel();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void btnInventar_Click(object sender, System.EventArgs e)
 		{
 			fMainInventar f = new fMainInventar();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void btnInternerGebrauch_Click(object sender, System.EventArgs e)
 		{
 			fInternerGebrauch f = new fInternerGebrauch();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		private void btnAbmelden_Click(object sender, System.EventArgs e)
@@ -97,6 +101,7 @@ namespace PocketGarbenixPDA
         {
             fConfig f = new fConfig();
             f.ShowDialog();
+            f.Dispose();
         }
 
 		/// <summary>

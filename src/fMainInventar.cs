@@ -123,6 +123,7 @@ namespace PocketGarbenixPDA
 		{
 			fInventar f = new fInventar();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 		/// <summary>
@@ -133,6 +134,7 @@ namespace PocketGarbenixPDA
 		{
 			fLaufendeInventar f = new fLaufendeInventar();
 			f.ShowDialog();
+			f.Dispose();
 		}
 
 	}

@@ -144,6 +144,7 @@ namespace PocketGarbenixPDA
         {
             PocketGarbenixPDA.banko.fWarenAusgangBanko oWarenAusgangBanko = new PocketGarbenixPDA.banko.fWarenAusgangBanko();
             oWarenAusgangBanko.ShowDialog();
+            oWarenAusgangBanko.Dispose();
         }
 
         private void btClose_Click(object sender, EventArgs e)
@@ -155,30 +156,35 @@ namespace PocketGarbenixPDA
         {
             PocketGarbenixPDA.banko.fEinlagern oEinlagern = new PocketGarbenixPDA.banko.fEinlagern();
             oEinlagern.ShowDialog();
+            oEinlagern.Dispose();
         }
 
         private void btnMeinStellplatz_Click(object sender, EventArgs e)
         {
             PocketGarbenixPDA.Info.fMeineStellplatzInfo oMeineStellplatz = new PocketGarbenixPDA.Info.fMeineStellplatzInfo();
             oMeineStellplatz.ShowDialog();
+            oMeineStellplatz.Dispose();
         }
 
         private void btnWarenkorb_Click(object sender, EventArgs e)
         {
             PocketGarbenixPDA.banko.fWarenkorb owarenkorb = new PocketGarbenixPDA.banko.fWarenkorb();
             owarenkorb.ShowDialog();
+            owarenkorb.Dispose();
         }
 
         private void btnArtikelMinMaxBestand_Click(object sender, EventArgs e)
         {
             fArtikelMinMaxBestaende oMinMaxBestände = new fArtikelMinMaxBestaende();
             oMinMaxBestände.ShowDialog();
+            oMinMaxBestände.Dispose();
         }
 
         private void btnAusstellungNachfuellen_Click(object sender, EventArgs e)
         {
             PocketGarbenixPDA.banko.fAusstellungNachfuellen oAusstellungNachfuellen = new PocketGarbenixPDA.banko.fAusstellungNachfuellen();
             oAusstellungNachfuellen.ShowDialog();
+            oAusstellungNachfuellen.Dispose();
         }
 
 	} //end of class fMainLager

@@ -152,6 +152,7 @@ namespace PocketGarbenixPDA
         {
             fEinlagern f = new fEinlagern();
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>
@@ -161,6 +162,7 @@ namespace PocketGarbenixPDA
         {
             PocketGarbenixPDA.fWarenEingang f = new fWarenEingang();
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>
@@ -178,6 +180,7 @@ namespace PocketGarbenixPDA
         {
             PocketGarbenixPDA.fEinlagernWagen f = new fEinlagernWagen();
             f.ShowDialog();
+            f.Dispose();
         }
 
         /// <summary>
@@ -187,6 +190,7 @@ namespace PocketGarbenixPDA
         {
             PocketGarbenixPDA.fEinlagernWagenStellplatz f = new fEinlagernWagenStellplatz();
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

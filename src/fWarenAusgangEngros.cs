@@ -353,6 +353,7 @@ namespace PocketGarbenixPDA
                     if (!string.IsNullOrEmpty(ErrorMessage)) {
                         fError fe = new fError(ErrorMessage, ErrorMessage, "Fehler");
                         fe.ShowDialog();
+                        fe.Dispose();
                     }
                     Close();
                 }
@@ -427,6 +428,7 @@ namespace PocketGarbenixPDA
             {
                 fError fe = new fError(ErrorMessage, ErrorMessage, "Fehler");
                 fe.ShowDialog();
+                fe.Dispose();
             }
             Close();
         }
@@ -925,6 +927,7 @@ namespace PocketGarbenixPDA
             {
                 Info.fArtikelInfo formArtikelInfo = new Info.fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 formArtikelInfo.ShowDialog();
+                formArtikelInfo.Dispose();
             }
         }
         #endregion
@@ -951,6 +954,7 @@ namespace PocketGarbenixPDA
                     {
                         var form = new Info.fArtikelbild(oArtikel.Artid,  oArtikel.Artbezeichnung, getArtikelinfoResult.Txddatid);
                         form.ShowDialog();
+                        form.Dispose();
                     }
                 }
             }

@@ -152,6 +152,7 @@ namespace PocketGarbenixPDA {
             if (oArtikel != null) {
                 fArtikelInfo Frm = new fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 Frm.ShowDialog();
+                Frm.Dispose();
             }
         }
     }

@@ -227,6 +227,7 @@ namespace PocketGarbenixPDA.banko
             {
                 Info.fArtikelInfo frmArtikel = new Info.fArtikelInfo(oArtikel.Artkode.Trim(), true, false);
                 frmArtikel.ShowDialog();
+                frmArtikel.Dispose();
             }
         }
 

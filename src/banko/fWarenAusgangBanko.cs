@@ -234,7 +234,10 @@ namespace PocketGarbenixPDA.banko
             }
             if (!string.IsNullOrEmpty(artkode))
             {
-                new PocketGarbenixPDA.Info.fArtikelInfo(artkode.Trim(), true, false).ShowDialog();
+                using (PocketGarbenixPDA.Info.fArtikelInfo oArtikelInfo = new PocketGarbenixPDA.Info.fArtikelInfo(artkode.Trim(), true, false))
+                {
+                    oArtikelInfo.ShowDialog();
+                }
             }
         }
 
