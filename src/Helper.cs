@@ -21,7 +21,7 @@ namespace PocketGarbenixPDA
         {
           ResultOK = result.ResultOK,
           ResultWithWarning = result.ResultWithWarning,
-          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixLagerService.Errormessage, bool>) (q => q.Language == "DE")) == null ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixLagerService.Errormessage, bool>) (q => q.Language == "DE")).Message
+          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Errormessage>(q => q.Language == "DE") == null ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Errormessage>(q => q.Language == "DE").Message
         };
       }
 
@@ -31,7 +31,7 @@ namespace PocketGarbenixPDA
         {
           ResultOK = result.ResultOK,
           ResultWithWarning = result.ResultWithWarning,
-          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixInventurService.Errormessage, bool>) (q => q.Language == "DE")) == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixInventurService.Errormessage, bool>) (q => q.Language == "DE")).Message
+          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>(q => q.Language == "DE") == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixInventurService.Errormessage>(q => q.Language == "DE").Message
         };
       }
 
@@ -41,7 +41,7 @@ namespace PocketGarbenixPDA
         {
           ResultOK = result.ResultOK,
           ResultWithWarning = result.ResultWithWarning,
-          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage, bool>) (q => q.Language == "DE")) == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage, bool>) (q => q.Language == "DE")).Message
+          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>(q => q.Language == "DE") == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixStammdatenService.Errormessage>(q => q.Language == "DE").Message
         };
       }
 
@@ -51,7 +51,7 @@ namespace PocketGarbenixPDA
         {
           ResultOK = result.ResultOK,
           ResultWithWarning = result.ResultWithWarning,
-          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage, bool>) (q => q.Language == "DE")) == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage, bool>) (q => q.Language == "DE")).Message
+          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>(q => q.Language == "DE") == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixVerkaufService.Errormessage>(q => q.Language == "DE").Message
         };
       }
 
@@ -61,7 +61,7 @@ namespace PocketGarbenixPDA
         {
           ResultOK = result.ResultOK,
           ResultWithWarning = result.ResultWithWarning,
-          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage, bool>) (q => q.Language == "DE")) == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage, bool>) (q => q.Language == "DE")).Message
+          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>(q => q.Language == "DE") == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixBenutzerService.Errormessage>(q => q.Language == "DE").Message
         };
       }
 
@@ -71,7 +71,7 @@ namespace PocketGarbenixPDA
         {
           ResultOK = result.ResultOK,
           ResultWithWarning = result.ResultWithWarning,
-          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage, bool>) (q => q.Language == "DE")) == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>((Func<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage, bool>) (q => q.Language == "DE")).Message
+          Message = result.Errormessage == null || result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>(q => q.Language == "DE") == null ? (result.Errormessage == null || result.Errormessage.Count<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>() <= 0 ? "" : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>().Message) : result.Errormessage.FirstOrDefault<PocketGarbenixPDA.AcsRadixGarbenixService.Errormessage>(q => q.Language == "DE").Message
         };
       }
     }
@@ -105,8 +105,8 @@ namespace PocketGarbenixPDA
     {
       if (nextField != null)
       {
-        ((Control) nextField).Focus();
-        ((Control) nextField).Text = "";
+        nextField.Focus();
+        nextField.Text = "";
       }
     }
 
@@ -114,34 +114,34 @@ namespace PocketGarbenixPDA
     {
       if (!oResult.ResultOK)
       {
-        ((Control) laInfo).BackColor = Color.Red;
-        ((Control) laInfo).ForeColor = Color.Black;
-        ((Control) laInfo).Text = oResult.Message;
-        ((Control) currentField).Text = "";
+        laInfo.BackColor = Color.Red;
+        laInfo.ForeColor = Color.Black;
+        laInfo.Text = oResult.Message;
+        currentField.Text = "";
         data = default (T);
         return false;
       }
       if (oResult.ResultWithWarning)
       {
-        ((Control) laInfo).BackColor = Color.Orange;
-        ((Control) laInfo).ForeColor = Color.Black;
-        ((Control) laInfo).Text = oResult.Message;
+        laInfo.BackColor = Color.Orange;
+        laInfo.ForeColor = Color.Black;
+        laInfo.Text = oResult.Message;
       }
       else
       {
-        ((Control) laInfo).BackColor = SystemColors.Info;
-        ((Control) laInfo).ForeColor = Color.Black;
-        ((Control) laInfo).Text = "";
+        laInfo.BackColor = SystemColors.Info;
+        laInfo.ForeColor = Color.Black;
+        laInfo.Text = "";
       }
-      ((Control) currentField).Text = displayText;
+      currentField.Text = displayText;
       Helper.FocusToNextField(currentField, nextField);
       return true;
     }
 
     public static void edStellplatz_GotFocus(TextBox edStellplatz, EventArgs e, TextBox laInfo)
     {
-      ((Control) edStellplatz).Text = "";
-      ((Control) laInfo).Text = "Stellplatz scannen";
+      edStellplatz.Text = "";
+      laInfo.Text = "Stellplatz scannen";
     }
 
     public static bool edStellplatz_KeyPress(TextBox edStellplatz, KeyPressEventArgs e, TextBox laInfo, TextBox nextField, string ConfigValueDepotId, string DepotID, out PocketGarbenixPDA.AcsRadixLagerService.Stellplatz oStellplatz)
@@ -152,19 +152,19 @@ namespace PocketGarbenixPDA
         if (!string.IsNullOrEmpty(ConfigValueDepotId))
         {
           if (string.IsNullOrEmpty(Helper.getValueFromConfiguration(ConfigValueDepotId)))
-            ((Control) laInfo).Text = "Fehlender Wert für " + ConfigValueDepotId;
+            laInfo.Text = "Fehlender Wert für " + ConfigValueDepotId;
           else
             depotid = Helper.getValueFromConfiguration(ConfigValueDepotId);
         }
         if (!string.IsNullOrEmpty(depotid))
         {
           Cursor.Current = Cursors.WaitCursor;
-          PocketGarbenixPDA.AcsRadixLagerService.ServiceResult stellplatz = PocketGarbenixTechnik.oLagerService.GetStellplatz(((Control) edStellplatz).Text, depotid, out oStellplatz);
+          PocketGarbenixPDA.AcsRadixLagerService.ServiceResult stellplatz = PocketGarbenixTechnik.oLagerService.GetStellplatz(edStellplatz.Text, depotid, out oStellplatz);
           Cursor.Current = Cursors.Default;
           return Helper.handleServiceResult<PocketGarbenixPDA.AcsRadixLagerService.Stellplatz>(edStellplatz, laInfo, nextField, string.Format("{0}", oStellplatz == null ? (object) "" : (object) oStellplatz.Stplkode.Trim()), (Helper.ServiceResult) stellplatz, ref oStellplatz);
         }
       }
-      oStellplatz = (PocketGarbenixPDA.AcsRadixLagerService.Stellplatz) null;
+      oStellplatz = null;
       return false;
     }
 
@@ -174,14 +174,14 @@ namespace PocketGarbenixPDA
       if (e.GoToNextField() && !string.IsNullOrEmpty(DepotID))
       {
         Cursor.Current = Cursors.WaitCursor;
-        PocketGarbenixPDA.AcsRadixGarbenixService.ServiceResult grStellplatz1 = PocketGarbenixTechnik.oGarbenixService.GetGRStellplatz(((Control) edStellplatz).Text, DepotID, out oStellplatz);
+        PocketGarbenixPDA.AcsRadixGarbenixService.ServiceResult grStellplatz1 = PocketGarbenixTechnik.oGarbenixService.GetGRStellplatz(edStellplatz.Text, DepotID, out oStellplatz);
         Cursor.Current = Cursors.Default;
         bool grStellplatz2 = Helper.handleServiceResult<PocketGarbenixPDA.AcsRadixGarbenixService.Stellplatz>(edStellplatz, laInfo, nextField, string.Format("{0}", oStellplatz == null ? (object) "" : (object) oStellplatz.Stplkode.Trim()), (Helper.ServiceResult) grStellplatz1, ref oStellplatz);
         if (grStellplatz1.ResultWithWarning)
-          outWarnung = ((Control) laInfo).Text;
+          outWarnung = laInfo.Text;
         return grStellplatz2;
       }
-      oStellplatz = (PocketGarbenixPDA.AcsRadixGarbenixService.Stellplatz) null;
+      oStellplatz = null;
       return false;
     }
 
@@ -195,25 +195,25 @@ namespace PocketGarbenixPDA
 
     public static void edArtikel_GotFocus(TextBox edArtikel, EventArgs e, TextBox laInfo)
     {
-      ((Control) laInfo).Text = "Artikel scannen";
+      laInfo.Text = "Artikel scannen";
     }
 
     public static bool edArtikel_KeyPress(TextBox edArtikel, TextBox edSeriennummer, KeyPressEventArgs e, TextBox laInfo, TextBox nextField, TextBox nextFieldSeriennummer, bool KonsignationsartikelOK, out PocketGarbenixPDA.AcsRadixStammdatenService.Artikel oArtikel, out PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer oSeriennummer)
     {
       if (e.GoToNextField())
       {
-        oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;
+        oSeriennummer = null;
         if (edSeriennummer != null)
-          ((Control) edSeriennummer).Text = string.Empty;
+          edSeriennummer.Text = string.Empty;
         Cursor.Current = Cursors.WaitCursor;
-        PocketGarbenixPDA.AcsRadixStammdatenService.ServiceResult artikelFromScan = PocketGarbenixTechnik.oStammdatenService.GetArtikelFromScan(((Control) edArtikel).Text, out oArtikel);
+        PocketGarbenixPDA.AcsRadixStammdatenService.ServiceResult artikelFromScan = PocketGarbenixTechnik.oStammdatenService.GetArtikelFromScan(edArtikel.Text, out oArtikel);
         Cursor.Current = Cursors.Default;
         if (!artikelFromScan.ResultOK)
         {
           if (edSeriennummer != null)
             edSeriennummer.ReadOnly = true;
           Cursor.Current = Cursors.WaitCursor;
-          PocketGarbenixPDA.AcsRadixStammdatenService.ServiceResult seriennummer = PocketGarbenixTechnik.oStammdatenService.GetSeriennummer(((Control) edArtikel).Text, "", out oSeriennummer);
+          PocketGarbenixPDA.AcsRadixStammdatenService.ServiceResult seriennummer = PocketGarbenixTechnik.oStammdatenService.GetSeriennummer(edArtikel.Text, "", out oSeriennummer);
           Cursor.Current = Cursors.Default;
           if (seriennummer.ResultOK)
           {
@@ -224,11 +224,11 @@ namespace PocketGarbenixPDA
             Cursor.Current = Cursors.Default;
             if (oArtikel != null && !KonsignationsartikelOK && Helper.checkKonsignationsartikel(oArtikel.Artid))
             {
-              oArtikel = (PocketGarbenixPDA.AcsRadixStammdatenService.Artikel) null;
-              oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;
-              ((Control) laInfo).BackColor = Color.Red;
-              ((Control) laInfo).ForeColor = Color.Black;
-              ((Control) laInfo).Text = "Konsignationsartikel nicht erlaubt";
+              oArtikel = null;
+              oSeriennummer = null;
+              laInfo.BackColor = Color.Red;
+              laInfo.ForeColor = Color.Black;
+              laInfo.Text = "Konsignationsartikel nicht erlaubt";
               return false;
             }
             bool flag = Helper.handleServiceResult<PocketGarbenixPDA.AcsRadixStammdatenService.Artikel>(edArtikel, laInfo, (TextBox) null, oArtikel != null ? string.Format("{0} ({2}) {1}", (object) oArtikel.Artkode.Trim(), (object) oArtikel.Artsuchtext.Trim(), (object) Helper.getTrimmedString(oArtikel.Masskode)) : "", (Helper.ServiceResult) seriennummer, ref oArtikel);
@@ -240,19 +240,19 @@ namespace PocketGarbenixPDA
         }
         else if (oArtikel != null && !KonsignationsartikelOK && Helper.checkKonsignationsartikel(oArtikel.Artid))
         {
-          oArtikel = (PocketGarbenixPDA.AcsRadixStammdatenService.Artikel) null;
-          oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;
-          ((Control) laInfo).BackColor = Color.Red;
-          ((Control) laInfo).ForeColor = Color.Black;
-          ((Control) laInfo).Text = "Konsignationsartikel nicht erlaubt";
+          oArtikel = null;
+          oSeriennummer = null;
+          laInfo.BackColor = Color.Red;
+          laInfo.ForeColor = Color.Black;
+          laInfo.Text = "Konsignationsartikel nicht erlaubt";
           return false;
         }
         if (edSeriennummer != null)
           edSeriennummer.ReadOnly = oArtikel != null && oArtikel.Artseriennummer == (byte) 0;
         return Helper.handleServiceResult<PocketGarbenixPDA.AcsRadixStammdatenService.Artikel>(edArtikel, laInfo, nextField, oArtikel != null ? string.Format("{0} ({2}){1}", (object) oArtikel.Artkode.Trim(), (object) oArtikel.Artsuchtext.Trim(), (object) oArtikel.Masskode.Trim()) : "", (Helper.ServiceResult) artikelFromScan, ref oArtikel);
       }
-      oArtikel = (PocketGarbenixPDA.AcsRadixStammdatenService.Artikel) null;
-      oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;
+      oArtikel = null;
+      oSeriennummer = null;
       return false;
     }
 
@@ -282,7 +282,7 @@ namespace PocketGarbenixPDA
 
     public static PocketGarbenixPDA.AcsRadixGarbenixService.Infoboxdatei getArtikelPDAFoto(string inArtid)
     {
-      PocketGarbenixPDA.AcsRadixGarbenixService.Infoboxdatei Infoboxdatei = (PocketGarbenixPDA.AcsRadixGarbenixService.Infoboxdatei) null;
+      PocketGarbenixPDA.AcsRadixGarbenixService.Infoboxdatei Infoboxdatei = null;
       Cursor.Current = Cursors.WaitCursor;
       PocketGarbenixTechnik.oGarbenixService.GetGRInfoboxDateiPDAFoto(inArtid, out Infoboxdatei);
       Cursor.Current = Cursors.Default;
@@ -291,8 +291,8 @@ namespace PocketGarbenixPDA
 
     public static void edSeriennummer_GotFocus(TextBox edSeriennummer, EventArgs e, TextBox laInfo)
     {
-      ((Control) edSeriennummer).Text = "";
-      ((Control) laInfo).Text = "Seriennummer scannen";
+      edSeriennummer.Text = "";
+      laInfo.Text = "Seriennummer scannen";
     }
 
     public static bool edSeriennummer_KeyPress(TextBox edSeriennummer, KeyPressEventArgs e, TextBox laInfo, TextBox nextField, PocketGarbenixPDA.AcsRadixStammdatenService.Artikel oArtikel, out PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer oSeriennummer)
@@ -300,26 +300,26 @@ namespace PocketGarbenixPDA
       if (e.GoToNextField())
       {
         Cursor.Current = Cursors.WaitCursor;
-        PocketGarbenixPDA.AcsRadixStammdatenService.ServiceResult seriennummer = PocketGarbenixTechnik.oStammdatenService.GetSeriennummer(((Control) edSeriennummer).Text, oArtikel.Artid, out oSeriennummer);
+        PocketGarbenixPDA.AcsRadixStammdatenService.ServiceResult seriennummer = PocketGarbenixTechnik.oStammdatenService.GetSeriennummer(edSeriennummer.Text, oArtikel.Artid, out oSeriennummer);
         Cursor.Current = Cursors.Default;
         return Helper.handleServiceResult<PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer>(edSeriennummer, laInfo, nextField, oSeriennummer != null && !string.IsNullOrEmpty(oSeriennummer.Snid) ? string.Format("{0}({1}{2})", (object) oSeriennummer.Snseriennummer.Trim(), (object) oSeriennummer.Artikel.Artkode.Trim(), (object) (string.IsNullOrEmpty(oSeriennummer.Snherstellerseriennummer) ? "" : "/" + oSeriennummer.Snherstellerseriennummer.Trim())) : "", (Helper.ServiceResult) seriennummer, ref oSeriennummer);
       }
-      oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;
+      oSeriennummer = null;
       return false;
     }
 
     public static void edDepot_GotFocus(TextBox edDepot, EventArgs e, TextBox laInfo)
     {
-      PocketGarbenixPDA.AcsRadixLagerService.Depot oDepot1 = (PocketGarbenixPDA.AcsRadixLagerService.Depot) null;
+      PocketGarbenixPDA.AcsRadixLagerService.Depot oDepot1 = null;
       Helper.edDepot_GotFocus(edDepot, e, laInfo, "", out oDepot1);
     }
 
     public static void edDepot_GotFocus(TextBox edDepot, EventArgs e, TextBox laInfo, string defaultDepotId, out PocketGarbenixPDA.AcsRadixLagerService.Depot oDepot)
     {
-      oDepot = (PocketGarbenixPDA.AcsRadixLagerService.Depot) null;
+      oDepot = null;
       if (string.IsNullOrEmpty(defaultDepotId))
       {
-        ((Control) edDepot).Text = "";
+        edDepot.Text = "";
       }
       else
       {
@@ -327,11 +327,11 @@ namespace PocketGarbenixPDA
         PocketGarbenixTechnik.oLagerService.GetDepotFromID(defaultDepotId, out oDepot);
         Cursor.Current = Cursors.Default;
         if (oDepot != null)
-          ((Control) edDepot).Text = oDepot.Depotkode;
+          edDepot.Text = oDepot.Depotkode;
         else
-          ((Control) edDepot).Text = "";
+          edDepot.Text = "";
       }
-      ((Control) laInfo).Text = "Depot scannen";
+      laInfo.Text = "Depot scannen";
     }
 
     public static bool edDepot_KeyPress(TextBox edDepot, KeyPressEventArgs e, TextBox laInfo, TextBox nextField, out PocketGarbenixPDA.AcsRadixLagerService.Depot oDepot)
@@ -339,36 +339,36 @@ namespace PocketGarbenixPDA
       if (e.GoToNextField())
       {
         Cursor.Current = Cursors.WaitCursor;
-        PocketGarbenixPDA.AcsRadixLagerService.ServiceResult depot = PocketGarbenixTechnik.oLagerService.GetDepot(((Control) edDepot).Text, out oDepot);
+        PocketGarbenixPDA.AcsRadixLagerService.ServiceResult depot = PocketGarbenixTechnik.oLagerService.GetDepot(edDepot.Text, out oDepot);
         Cursor.Current = Cursors.Default;
         return Helper.handleServiceResult<PocketGarbenixPDA.AcsRadixLagerService.Depot>(edDepot, laInfo, nextField, oDepot != null ? string.Format("{0}", (object) oDepot.Depotkode.Trim()) : "", (Helper.ServiceResult) depot, ref oDepot);
       }
-      oDepot = (PocketGarbenixPDA.AcsRadixLagerService.Depot) null;
+      oDepot = null;
       return false;
     }
 
     public static void edMenge_GotFocus(TextBox edMenge, EventArgs e, TextBox laInfo)
     {
-      ((Control) edMenge).Text = "";
-      ((Control) laInfo).Text = "Menge eingeben";
+      edMenge.Text = "";
+      laInfo.Text = "Menge eingeben";
     }
 
     public static void edZielstellplatz_GotFocus(TextBox edZielstellplatz, EventArgs e, TextBox laInfo)
     {
-      ((Control) edZielstellplatz).Text = "";
-      ((Control) laInfo).Text = "Zielstellplatz scannen";
+      edZielstellplatz.Text = "";
+      laInfo.Text = "Zielstellplatz scannen";
     }
 
     public static void edZieldepot_GotFocus(TextBox edZieldepot, EventArgs e, TextBox laInfo)
     {
-      ((Control) edZieldepot).Text = "";
-      ((Control) laInfo).Text = "Zieldepot scannen";
+      edZieldepot.Text = "";
+      laInfo.Text = "Zieldepot scannen";
     }
 
     public static void edBarcode_GotFocus(TextBox edBarcode, EventArgs e, TextBox laInfo)
     {
-      ((Control) edBarcode).Text = "";
-      ((Control) laInfo).Text = "Barcode scannen";
+      edBarcode.Text = "";
+      laInfo.Text = "Barcode scannen";
     }
 
     public static bool edInventarkode_KeyPress(TextBox edInventarkode, KeyPressEventArgs e, TextBox laInfo, TextBox nextField, out PocketGarbenixPDA.AcsRadixInventurService.IvLagerinventar oLagerinventar)
@@ -376,30 +376,30 @@ namespace PocketGarbenixPDA
       if (e.GoToNextField())
       {
         Cursor.Current = Cursors.WaitCursor;
-        oLagerinventar = PocketGarbenixTechnik.oInventurService.GetLagerinventarFromScan(((Control) edInventarkode).Text.ToUpper());
+        oLagerinventar = PocketGarbenixTechnik.oInventurService.GetLagerinventarFromScan(edInventarkode.Text.ToUpper());
         Cursor.Current = Cursors.Default;
         if (oLagerinventar != null)
         {
           if (!string.IsNullOrEmpty(oLagerinventar.Error))
           {
-            ((Control) laInfo).Text = oLagerinventar.Error;
-            ((Control) edInventarkode).Text = "";
-            oLagerinventar = (PocketGarbenixPDA.AcsRadixInventurService.IvLagerinventar) null;
+            laInfo.Text = oLagerinventar.Error;
+            edInventarkode.Text = "";
+            oLagerinventar = null;
             return false;
           }
-          ((Control) edInventarkode).Text = string.Format("{0} {1}", (object) oLagerinventar.Lagerinvkode.Trim(), (object) oLagerinventar.Lagerinvbezeichnung1);
+          edInventarkode.Text = string.Format("{0} {1}", (object) oLagerinventar.Lagerinvkode.Trim(), (object) oLagerinventar.Lagerinvbezeichnung1);
           Helper.FocusToNextField(edInventarkode, nextField);
           return true;
         }
       }
-      oLagerinventar = (PocketGarbenixPDA.AcsRadixInventurService.IvLagerinventar) null;
+      oLagerinventar = null;
       return false;
     }
 
     public static void edInventarkode_GotFocus(TextBox edInventarkode, EventArgs e, TextBox laInfo)
     {
-      ((Control) edInventarkode).Text = "";
-      ((Control) laInfo).Text = "Inventarkode scannen";
+      edInventarkode.Text = "";
+      laInfo.Text = "Inventarkode scannen";
     }
 
     public static string getArtikelInfo(PocketGarbenixPDA.AcsRadixStammdatenService.Artikel inArtikel, bool bShowKategorie, bool bShowStellplaetze, bool bIgnoriereWEDepot, bool bIgnoriereWAStellplatz, bool bAusstellungAmEnde)
@@ -427,16 +427,16 @@ namespace PocketGarbenixPDA
         if (serviceResult.ResultOK && inStellplatzsummen != null && inStellplatzsummen.Count<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>() > 0)
         {
           if (bIgnoriereWEDepot)
-            inStellplatzsummen = ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>) inStellplatzsummen).Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, bool>) (q => q.Stellplatz.Stplkode.Trim() != "WE")).ToArray<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
+            inStellplatzsummen = inStellplatzsummen.Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>(q => q.Stellplatz.Stplkode.Trim() != "WE").ToArray<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
           if (bIgnoriereWAStellplatz)
-            inStellplatzsummen = ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>) inStellplatzsummen).Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, bool>) (q => q.Stellplatz.Stplkode.Trim() != "WA")).ToArray<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
-          List<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme> list = ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>) inStellplatzsummen).Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, bool>) (q => q.Menge != 0.0)).OrderByDescending<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, DateTime>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, DateTime>) (q => q.Eingangsdatum)).ToList<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
+            inStellplatzsummen = inStellplatzsummen.Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>(q => q.Stellplatz.Stplkode.Trim() != "WA").ToArray<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
+          List<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme> list = inStellplatzsummen.Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>(q => q.Menge != 0.0).OrderByDescending<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, DateTime>(q => q.Eingangsdatum).ToList<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
           if (bAusstellungAmEnde)
           {
-            list = list.Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, bool>) (q => q.Stellplatz.Stplkode.Trim() != "AUSSTELLUNG")).ToList<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
-            list.AddRange((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>) ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>) inStellplatzsummen).Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, bool>) (q => q.Stellplatz.Stplkode.Trim() == "AUSSTELLUNG")).ToList<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>());
+            list = list.Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>(q => q.Stellplatz.Stplkode.Trim() != "AUSSTELLUNG").ToList<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>();
+            list.AddRange((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>) inStellplatzsummen.Where<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>(q => q.Stellplatz.Stplkode.Trim() == "AUSSTELLUNG").ToList<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme>());
           }
-          string[] array = list.Select<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, string>((Func<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, string>) (q => "Stpl:" + q.Stellplatz.Stplkode.Trim() + " " + (q.Seriennummer != null ? "Sn:" + q.Seriennummer.Snseriennummer.Trim() : "") + " Mng:" + q.Menge.ToString())).ToArray<string>();
+          string[] array = list.Select<PocketGarbenixPDA.AcsRadixLagerService.Stellplatzsumme, string>(q => "Stpl:" + q.Stellplatz.Stplkode.Trim() + " " + (q.Seriennummer != null ? "Sn:" + q.Seriennummer.Snseriennummer.Trim() : "") + " Mng:" + q.Menge.ToString()).ToArray<string>();
           if (!string.IsNullOrEmpty(str1))
             str1 += Environment.NewLine;
           str1 += string.Join(Environment.NewLine, array);
@@ -594,36 +594,36 @@ namespace PocketGarbenixPDA
           outInfo = PocketGarbenixTechnik.GetErrorFromServiceResult(itemVerfuegbarkeitenListe);
           return 0.0;
         }
-        if (inArtikelverfuegbarkeitenList != null && ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>) inArtikelverfuegbarkeitenList).Count<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>() > 0)
-          num = string.IsNullOrEmpty(inStplid) ? ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>) inArtikelverfuegbarkeitenList).FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>().LagerbestandDepot : ((IEnumerable<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>) inArtikelverfuegbarkeitenList).FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>().LagerbestandStellplatz;
+        if (inArtikelverfuegbarkeitenList != null && inArtikelverfuegbarkeitenList.Count<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>() > 0)
+          num = string.IsNullOrEmpty(inStplid) ? inArtikelverfuegbarkeitenList.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>().LagerbestandDepot : inArtikelverfuegbarkeitenList.FirstOrDefault<PocketGarbenixPDA.AcsRadixLagerService.Artikelverfuegbarkeit>().LagerbestandStellplatz;
       }
       return num;
     }
 
     public static bool performlagerBuchung(PocketGarbenixPDA.AcsRadixStammdatenService.Artikel oArtikel, PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer oSeriennummer, decimal inMenge, string inDepotID, string inStellplatzID, string inDepotID_Ziel, string inStellplatzID_Ziel, string inLagerschabloneID, string inKostenebeneID, PocketGarbenixPDA.AcsRadixLagerService.KontrolleVerfuegbarkeit? inCheckVerfuegbarkeit, TextBox laInfo, out PocketGarbenixPDA.AcsRadixLagerService.Lagerbewegung outLagerbewegung)
     {
-      outLagerbewegung = (PocketGarbenixPDA.AcsRadixLagerService.Lagerbewegung) null;
-      PocketGarbenixPDA.AcsRadixBenutzerService.UserContext oUserContext = (PocketGarbenixPDA.AcsRadixBenutzerService.UserContext) null;
+      outLagerbewegung = null;
+      PocketGarbenixPDA.AcsRadixBenutzerService.UserContext oUserContext = null;
       if (oArtikel == null)
       {
-        ((Control) laInfo).Text = "Artikel muss angegeben werden";
+        laInfo.Text = "Artikel muss angegeben werden";
         return false;
       }
       if (oArtikel.Artseriennummer == (byte) 1)
       {
         if (oSeriennummer == null)
         {
-          ((Control) laInfo).Text = "Seriennummer muss angegeben werden";
+          laInfo.Text = "Seriennummer muss angegeben werden";
           return false;
         }
         if (oSeriennummer.Artikel.Artid != oArtikel.Artid)
         {
-          ((Control) laInfo).Text = "Seriennummer nicht von angegebenen Artikel";
+          laInfo.Text = "Seriennummer nicht von angegebenen Artikel";
           return false;
         }
       }
       else
-        oSeriennummer = (PocketGarbenixPDA.AcsRadixStammdatenService.Seriennummer) null;
+        oSeriennummer = null;
       Cursor.Current = Cursors.WaitCursor;
       PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out oUserContext);
       Cursor.Current = Cursors.Default;
@@ -637,13 +637,13 @@ namespace PocketGarbenixPDA
       Cursor.Current = Cursors.Default;
       if (serviceResult.ResultOK)
         return true;
-      ((Control) laInfo).Text = ((Helper.ServiceResult) serviceResult).Message;
+      laInfo.Text = ((Helper.ServiceResult) serviceResult).Message;
       return false;
     }
 
     public static Helper.ServiceResult edSpeichernLaufendeInventar_KeyPress(List<PocketGarbenixPDA.AcsRadixInventurService.LaufendeInventur> inList)
     {
-      PocketGarbenixPDA.AcsRadixBenutzerService.UserContext oUserContext = (PocketGarbenixPDA.AcsRadixBenutzerService.UserContext) null;
+      PocketGarbenixPDA.AcsRadixBenutzerService.UserContext oUserContext = null;
       Cursor.Current = Cursors.WaitCursor;
       PocketGarbenixPDA.AcsRadixBenutzerService.ServiceResult userContextResult = PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out oUserContext);
       Cursor.Current = Cursors.WaitCursor;
@@ -659,7 +659,7 @@ namespace PocketGarbenixPDA
 
     public static Helper.ServiceResult edSpeichernLaufendeInventarSingle_KeyPress(PocketGarbenixPDA.AcsRadixInventurService.LaufendeInventur inLaufendeInventur)
     {
-      PocketGarbenixPDA.AcsRadixBenutzerService.UserContext oUserContext = (PocketGarbenixPDA.AcsRadixBenutzerService.UserContext) null;
+      PocketGarbenixPDA.AcsRadixBenutzerService.UserContext oUserContext = null;
       Cursor.Current = Cursors.WaitCursor;
       PocketGarbenixPDA.AcsRadixBenutzerService.ServiceResult userContextResult = PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out oUserContext);
       Cursor.Current = Cursors.WaitCursor;
