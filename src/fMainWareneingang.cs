@@ -35,7 +35,7 @@ namespace PocketGarbenixPDA
         private System.Windows.Forms.Button btClose;
         private System.Windows.Forms.Button btnSeriennummer;
         private System.Windows.Forms.Button btnEinlagernWagen;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button btnEinlagernWagenStellplatz;
         //NOTE: The following procedure is required by the Windows Form Designer
         //It can be modified using the Windows Form Designer.  
         //Do not modify it using the code editor.
@@ -45,7 +45,7 @@ namespace PocketGarbenixPDA
             this.btClose = new System.Windows.Forms.Button();
             this.btnSeriennummer = new System.Windows.Forms.Button();
             this.btnEinlagernWagen = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.btnEinlagernWagenStellplatz = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // btnEinlagern
@@ -92,16 +92,16 @@ namespace PocketGarbenixPDA
             this.btnEinlagernWagen.Text = "Auf Wagen";
             this.btnEinlagernWagen.Click += new System.EventHandler(this.btnEinlagernWagen_Click);
             // 
-            // button2
+            // btnEinlagernWagenStellplatz
             // 
-            this.button2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
+            this.btnEinlagernWagenStellplatz.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
-            this.button2.Location = new System.Drawing.Point(3, 39);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(632, 30);
-            this.button2.TabIndex = 81;
-            this.button2.Text = "Einlagern Wagen -> Stellplatz";
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.btnEinlagernWagenStellplatz.Location = new System.Drawing.Point(3, 39);
+            this.btnEinlagernWagenStellplatz.Name = "btnEinlagernWagenStellplatz";
+            this.btnEinlagernWagenStellplatz.Size = new System.Drawing.Size(632, 30);
+            this.btnEinlagernWagenStellplatz.TabIndex = 81;
+            this.btnEinlagernWagenStellplatz.Text = "Einlagern Wagen -> Stellplatz";
+            this.btnEinlagernWagenStellplatz.Click += new System.EventHandler(this.btnEinlagernWagenStellplatz_Click);
             // 
             // fMainWareneingang
             // 
@@ -110,7 +110,7 @@ namespace PocketGarbenixPDA
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(638, 455);
             this.ControlBox = false;
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnEinlagernWagenStellplatz);
             this.Controls.Add(this.btnEinlagernWagen);
             this.Controls.Add(this.btnSeriennummer);
             this.Controls.Add(this.btnEinlagern);
@@ -186,7 +186,7 @@ namespace PocketGarbenixPDA
         /// <summary>
         /// Opens the screen behind the button labelled Einlagern Wagen -&gt; Stellplatz.
         /// </summary>
-        private void button2_Click(object sender, EventArgs e)
+        private void btnEinlagernWagenStellplatz_Click(object sender, EventArgs e)
         {
             PocketGarbenixPDA.fEinlagernWagenStellplatz f = new fEinlagernWagenStellplatz();
             f.ShowDialog();

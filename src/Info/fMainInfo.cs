@@ -16,10 +16,10 @@ namespace PocketGarbenixPDA.Info
 	public class fMainInfo : System.Windows.Forms.Form
 	{
 		private System.ComponentModel.IContainer components;
-		private System.Windows.Forms.Button button2;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button btnStellplatz;
+		private System.Windows.Forms.Button btnArtikel;
 		private System.Windows.Forms.Button btClose;
-		private System.Windows.Forms.Button button3;
+		private System.Windows.Forms.Button btnMeinStellplatz;
 	
 		/// <summary>
 		/// Clean up any resources being used.
@@ -44,33 +44,33 @@ namespace PocketGarbenixPDA.Info
 		/// </summary>
 		private void InitializeComponent()
 		{
-            this.button2 = new System.Windows.Forms.Button();
-            this.button1 = new System.Windows.Forms.Button();
+            this.btnStellplatz = new System.Windows.Forms.Button();
+            this.btnArtikel = new System.Windows.Forms.Button();
             this.btClose = new System.Windows.Forms.Button();
-            this.button3 = new System.Windows.Forms.Button();
+            this.btnMeinStellplatz = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
-            // button2
+            // btnStellplatz
             // 
-            this.button2.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.btnStellplatz.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.button2.Location = new System.Drawing.Point(3, 39);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(632, 30);
-            this.button2.TabIndex = 75;
-            this.button2.Text = "Stellplatz";
-            this.button2.Click += new System.EventHandler(this.button2_Click_1);
+            this.btnStellplatz.Location = new System.Drawing.Point(3, 39);
+            this.btnStellplatz.Name = "btnStellplatz";
+            this.btnStellplatz.Size = new System.Drawing.Size(632, 30);
+            this.btnStellplatz.TabIndex = 75;
+            this.btnStellplatz.Text = "Stellplatz";
+            this.btnStellplatz.Click += new System.EventHandler(this.btnStellplatz_Click);
             // 
-            // button1
+            // btnArtikel
             // 
-            this.button1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.btnArtikel.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.button1.Location = new System.Drawing.Point(3, 3);
-            this.button1.Name = "button1";
-            this.button1.Size = new System.Drawing.Size(632, 30);
-            this.button1.TabIndex = 76;
-            this.button1.Text = "Artikel";
-            this.button1.Click += new System.EventHandler(this.button1_Click);
+            this.btnArtikel.Location = new System.Drawing.Point(3, 3);
+            this.btnArtikel.Name = "btnArtikel";
+            this.btnArtikel.Size = new System.Drawing.Size(632, 30);
+            this.btnArtikel.TabIndex = 76;
+            this.btnArtikel.Text = "Artikel";
+            this.btnArtikel.Click += new System.EventHandler(this.btnArtikel_Click);
             // 
             // btClose
             // 
@@ -83,16 +83,16 @@ namespace PocketGarbenixPDA.Info
             this.btClose.Text = "Zurück";
             this.btClose.Click += new System.EventHandler(this.btClose_Click);
             // 
-            // button3
+            // btnMeinStellplatz
             // 
-            this.button3.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
+            this.btnMeinStellplatz.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left)
                         | System.Windows.Forms.AnchorStyles.Right)));
-            this.button3.Location = new System.Drawing.Point(3, 75);
-            this.button3.Name = "button3";
-            this.button3.Size = new System.Drawing.Size(632, 30);
-            this.button3.TabIndex = 78;
-            this.button3.Text = "Mein Stellplatz";
-            this.button3.Click += new System.EventHandler(this.button3_Click);
+            this.btnMeinStellplatz.Location = new System.Drawing.Point(3, 75);
+            this.btnMeinStellplatz.Name = "btnMeinStellplatz";
+            this.btnMeinStellplatz.Size = new System.Drawing.Size(632, 30);
+            this.btnMeinStellplatz.TabIndex = 78;
+            this.btnMeinStellplatz.Text = "Mein Stellplatz";
+            this.btnMeinStellplatz.Click += new System.EventHandler(this.btnMeinStellplatz_Click);
             // 
             // fMainInfo
             // 
@@ -101,10 +101,10 @@ namespace PocketGarbenixPDA.Info
             this.AutoScroll = true;
             this.ClientSize = new System.Drawing.Size(638, 455);
             this.ControlBox = false;
-            this.Controls.Add(this.button3);
+            this.Controls.Add(this.btnMeinStellplatz);
             this.Controls.Add(this.btClose);
-            this.Controls.Add(this.button1);
-            this.Controls.Add(this.button2);
+            this.Controls.Add(this.btnArtikel);
+            this.Controls.Add(this.btnStellplatz);
             this.Name = "fMainInfo";
             this.Text = "Info";
             this.WindowState = System.Windows.Forms.FormWindowState.Maximized;
@@ -121,21 +121,21 @@ namespace PocketGarbenixPDA.Info
 			InitializeComponent();
 
 		}
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btnArtikel_Click(object sender, System.EventArgs e)
 		{
 			fArtikelInfo f = new fArtikelInfo("", false, true);
 			f.ShowDialog();
 			f.Dispose();
 		}
 
-		private void button2_Click_1(object sender, System.EventArgs e)
+		private void btnStellplatz_Click(object sender, System.EventArgs e)
 		{
 			fStellplatzInfo f = new fStellplatzInfo();
 			f.ShowDialog();
 			f.Dispose();
 		}
 
-		private void button3_Click(object sender, System.EventArgs e)
+		private void btnMeinStellplatz_Click(object sender, System.EventArgs e)
 		{
 			fMeineStellplatzInfo f = new fMeineStellplatzInfo();
 			f.ShowDialog();
