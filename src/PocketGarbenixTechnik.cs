@@ -105,7 +105,7 @@ namespace PocketGarbenixPDA
         {
             if (!string.IsNullOrEmpty(inResult.Exceptionmessage))
                 return "Exception: " + inResult.Exceptionmessage;
-            IErrormessage oError = ((IEnumerable<IErrormessage>)inResult.ErrorMessage).FirstOrDefault<IErrormessage>();
+            IErrormessage oError = inResult.ErrorMessage.FirstOrDefault();
             return oError != null ? oError.Message : string.Empty;
         }
 
