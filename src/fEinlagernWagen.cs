@@ -79,8 +79,8 @@ namespace PocketGarbenixPDA
                 return;
             }
 
-            decimal decMengeCheck;
-            if (!decimal.TryParse(edMenge.Text, out decMengeCheck))
+            decimal dMenge;
+            if (!decimal.TryParse(edMenge.Text, out dMenge))
             {
                 MessageBox.Show("Menge muss eingegeben werden!");
                 return;
@@ -101,7 +101,7 @@ namespace PocketGarbenixPDA
             {
                 destcode = Helper.getValueFromConfiguration("Lagerschabid_Konsignationsartikel_EinlagernDirekt");
             }
-            if (Helper.performlagerBuchung(oArtikel, oSeriennummer, Decimal.Parse(edMenge.Text), orgindepotid, orginstplid, oStellplatzWagen.Depotid, oStellplatzWagen.Stplid, destcode, null, KontrolleVerfuegbarkeit.Nein, laInfo, out oLagerbewegung))
+            if (Helper.performlagerBuchung(oArtikel, oSeriennummer, dMenge, orgindepotid, orginstplid, oStellplatzWagen.Depotid, oStellplatzWagen.Stplid, destcode, null, KontrolleVerfuegbarkeit.Nein, laInfo, out oLagerbewegung))
             {
                 // fertig, der Wagen bleibt für den nächsten Artikel
                 edArtikel.Text = "";

@@ -153,8 +153,8 @@ namespace PocketGarbenixPDA.banko
                 }
             }
 
-            decimal decMengeCheck;
-            if (!decimal.TryParse(edMenge.Text, out decMengeCheck))
+            decimal dMenge;
+            if (!decimal.TryParse(edMenge.Text, out dMenge))
             {
                 MessageBox.Show("Menge muss eingegeben werden!");
                 return;
@@ -174,7 +174,7 @@ namespace PocketGarbenixPDA.banko
             }
 
             bool bReturn = Helper.performlagerBuchung(oArtikel, oSeriennummer,
-                                                      decimal.Parse((edMenge.Text ?? "")),
+                                                      dMenge,
                                                       oBenutzerStellplatz.Depotid,
                                                       oBenutzerStellplatz.Stplid,
                                                       oStellplatz.Depotid,
