@@ -190,8 +190,8 @@ namespace PocketGarbenixPDA
                 // the next print.
                 InitForm();
             }
-            // Runs after every attempt that reached the service, whether it succeeded or failed.
-            if (bCloseAfterPrint)
+            // Closes only after a successful print; after a failure the form stays open with the error.
+            if (bCloseAfterPrint && result.ResultOK)
                 this.Close();
         }
 
