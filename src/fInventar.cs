@@ -81,7 +81,7 @@ namespace PocketGarbenixPDA
 
         private void edStellplatz_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
         {
-            Helper.edStellplatz_KeyPress(edStellplatz, e, laInfo, edArtikel, "", oLagerinventar.Depot.Depotid, out oStellplatz);
+            Helper.edStellplatz_KeyPress(edStellplatz, e, laInfo, edArtikel, "", oLagerinventar == null || oLagerinventar.Depot == null ? null : oLagerinventar.Depot.Depotid, out oStellplatz);
             SetButtonState();
         }
 
@@ -164,18 +164,18 @@ namespace PocketGarbenixPDA
 
             if (oLagerinventar.Depot != null)
             {
-                bMitStellplatz = !oLagerinventar.Depot.Depotinventarstellplatz;
+                bMitStellplatz = oLagerinventar.Depot.Depotinventarstellplatz;
             }
             else
             {
-                bMitStellplatz = true;
+                bMitStellplatz = false;
             }
 
             string sWarnung = "";
             PocketGarbenixPDA.AcsRadixInventurService.ServiceResult oResult = null;
             bool bBuchen = true;
 
-            if (!bMitStellplatz && oLagerinventar.Depot != null)
+            if (bMitStellplatz && oLagerinventar.Depot != null)
             {
                 sWarnung = PocketGarbenixTechnik.oInventurService.CheckStellplatzOkForInventar(oLagerinventar.Depot.Depotid, oStellplatz.Stplid, oArtikel.Artid);
 
@@ -195,7 +195,7 @@ namespace PocketGarbenixPDA
 
             if (bBuchen)
             {
-                if (bMitStellplatz)
+                if (!bMitStellplatz)
                 {
                     oResult = PocketGarbenixTechnik.oInventurService.CreateLagerinventarbewegung(oLagerinventar.Lagerinvid, System.DateTime.Now, true, oArtikel.Artid, edSeriennummer.Text.ToUpper(), null, System.Convert.ToDecimal(dMenge), true);
                 }

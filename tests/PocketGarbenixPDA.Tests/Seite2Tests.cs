@@ -208,6 +208,7 @@ namespace PocketGarbenixPDA.Tests
             using (var stand = new Stand())
             {
                 var f = new fInventar();
+                Stand.Scan(f, "edStellplatz", "R-01-01");
                 Stand.Scan(f, "edInventarkode", "XYZ");
                 Assert.Equal("Inventar XYZ nicht gefunden.", Stand.Text(f, "laInfo"));
 
@@ -230,6 +231,8 @@ namespace PocketGarbenixPDA.Tests
                 var f = new fInventar();
                 Stand.Scan(f, "edInventarkode", "INV2");
                 Stand.Scan(f, "edArtikel", "4711");
+                Stand.Scan(f, "edMenge", "-1");
+                Assert.Equal("Menge darf nicht negativ sein.", Stand.Text(f, "laInfo"));
                 Stand.Scan(f, "edMenge", "18");
                 Assert.Equal("Artikel schreiben OK", Stand.Text(f, "laInfo"));
 
