@@ -625,8 +625,13 @@ namespace PocketGarbenixPDA
       else
         oSeriennummer = null;
       Cursor.Current = Cursors.WaitCursor;
-      PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out oUserContext);
+      PocketGarbenixPDA.AcsRadixBenutzerService.ServiceResult userContextResult = PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out oUserContext);
       Cursor.Current = Cursors.Default;
+      if (!userContextResult.ResultOK)
+      {
+        laInfo.Text = ((Helper.ServiceResult) userContextResult).Message;
+        return false;
+      }
       PocketGarbenixPDA.AcsRadixLagerService.UserContext oUserContext1 = new PocketGarbenixPDA.AcsRadixLagerService.UserContext()
       {
         UserCode = oUserContext.UserCode,

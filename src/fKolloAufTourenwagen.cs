@@ -52,7 +52,13 @@ namespace PocketGarbenixPDA
                 {
                     AcsRadixBenutzerService.UserContext user = null;
                     Cursor.Current = Cursors.WaitCursor;
-                    PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out user);
+                    AcsRadixBenutzerService.ServiceResult userResult = PocketGarbenixTechnik.oBenutzerService.GetUserContext(PocketGarbenixTechnik.Settings.User, out user);
+                    if (!userResult.ResultOK)
+                    {
+                        Cursor.Current = Cursors.Default;
+                        MessageBox.Show(((Helper.ServiceResult)userResult).Message);
+                        return;
+                    }
                     var usercontext = new PocketGarbenixPDA.AcsRadixGarbenixService.UserContext() { UserCode = user.UserCode, UserID = user.UserID };
                     Cursor.Current = Cursors.Default;
                     

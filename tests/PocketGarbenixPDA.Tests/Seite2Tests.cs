@@ -178,6 +178,14 @@ namespace PocketGarbenixPDA.Tests
                 Stand.Scan(f, "edMenge", "2");
                 Assert.Equal("Artikel muss gescannt werden!", meldung);
                 Assert.Equal(18, Bestand(stand, Lager, "R-01-01", "4711"));
+
+                // A user the server doesn't know, as a demo login on a first start leaves it: its refusal is shown, nothing is booked.
+                PocketGarbenixTechnik.Settings.User = "";
+                Stand.Scan(f, "edStellplatz", "R-01-01");
+                Stand.Scan(f, "edArtikel", "4711");
+                Stand.Scan(f, "edMenge", "1");
+                Assert.Equal("Benutzer  nicht gefunden.", Stand.Text(f, "laInfo"));
+                Assert.Equal(18, Bestand(stand, Lager, "R-01-01", "4711"));
             }
         }
 

@@ -299,6 +299,14 @@ namespace PocketGarbenixPDA.Tests
                 Assert.Equal("Alle Kollo wurden gescannt!", meldung);
                 Assert.Equal(new[] { "01", "02" }, stand.Server.Data.Dokumente.First(d => d.Dokid == "0150000000DK03").Kolli.Select(k => k.Nummer));
                 Assert.Equal("Scan Etikette", Stand.Text(form, "laInfo"));
+
+                // A user the server doesn't know: its refusal is shown, nothing is recorded.
+                PocketGarbenixTechnik.Settings.User = "";
+                Stand.Scan(form, "edEtikette", "0150000000DK0101");
+                Stand.BeiDialogen(Stand.Meldung(t => meldung = t));
+                Stand.Scan(form, "edTourenwagen", "T1-FR1-W7");
+                Assert.Equal("Benutzer  nicht gefunden.", meldung);
+                Assert.Empty(stand.Server.Data.Dokumente.First(d => d.Dokid == "0150000000DK01").Kolli);
                 form.Close();
             }
         }
